@@ -261,11 +261,11 @@ namespace RayBookCs1
 			// Relative paths resolve against the current working directory, not the exe folder.
 			// Image.FromFile throws if the file is missing and keeps the file open while the image
 			// lives.
-			picOffScreenM.Image = Image.FromFile("images\\lr0.png");
-			picOnScreenM.Image = Image.FromFile("images\\lr0.png");
+			picOffScreenM.Image = Image.FromFile("images/lr0.png");
+			picOnScreenM.Image = Image.FromFile("images/lr0.png");
 			// The On images give the window something to show before the first tick replaces them.
-			picOffScreenH.Image = Image.FromFile("images\\lr0.png");
-			picOnScreenH.Image = Image.FromFile("images\\lr0.png");
+			picOffScreenH.Image = Image.FromFile("images/lr0.png");
+			picOnScreenH.Image = Image.FromFile("images/lr0.png");
 
 			// The tick raises Cnt before testing it, so starting at 0 makes the first frame 1.
 			Cnt = 0;
@@ -296,7 +296,7 @@ namespace RayBookCs1
 			if (Cnt >= 0 && Cnt <= 9)
 			{
 				//pictureBox1にlr1.pngをロード
-				pictureBox1.Image = Image.FromFile("images\\lr1.png");
+				pictureBox1.Image = Image.FromFile("images/lr1.png");
 
 				//切り出す領域を指定
 				Rectangle rect1 = new Rectangle(0, 0, 324, 500);
@@ -317,7 +317,7 @@ namespace RayBookCs1
 			if (Cnt == 10)
 			{
 				//pictureBox01にlr3.pngをロード
-				pictureBox01.Image = Image.FromFile("images\\lr3.png");
+				pictureBox01.Image = Image.FromFile("images/lr3.png");
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -398,7 +398,7 @@ namespace RayBookCs1
 				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox2にlr2.pngをロード
-				pictureBox2.Image = Image.FromFile("images\\lr2.png");
+				pictureBox2.Image = Image.FromFile("images/lr2.png");
 
 				//切り出す領域を指定
 				Rectangle rect11 = new Rectangle(0, 0, 324, 500);
@@ -497,7 +497,7 @@ namespace RayBookCs1
 				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
 
 				//pictureBox01にlr5.pngをロード
-				pictureBox01.Image = Image.FromFile("images\\lr5.png");
+				pictureBox01.Image = Image.FromFile("images/lr5.png");
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -514,7 +514,7 @@ namespace RayBookCs1
 				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox1にlr3.pngをロード
-				pictureBox1.Image = Image.FromFile("images\\lr3.png");
+				pictureBox1.Image = Image.FromFile("images/lr3.png");
 
 				//切り出す領域を指定
 				Rectangle rect1 = new Rectangle(0, 0, 324, 500);
@@ -609,7 +609,7 @@ namespace RayBookCs1
 				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox02にlr4.pngをロード
-				pictureBox02.Image = Image.FromFile("images\\lr4.png");
+				pictureBox02.Image = Image.FromFile("images/lr4.png");
 
 				//切り出す領域を指定
 				Rectangle rect112 = new Rectangle(0, 0, 324, 500);
@@ -708,7 +708,7 @@ namespace RayBookCs1
 			if (Cnt == 30)
 			{
 				//pictureBox2にlr4.pngをロード
-				pictureBox2.Image = Image.FromFile("images\\lr4.png");
+				pictureBox2.Image = Image.FromFile("images/lr4.png");
 
 				//切り出す領域を指定
 				Rectangle rect112 = new Rectangle(0, 0, 324, 500);
@@ -725,7 +725,7 @@ namespace RayBookCs1
 				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//pictureBox01にlr7.pngをロード
-				pictureBox01.Image = Image.FromFile("images\\lr7.png");
+				pictureBox01.Image = Image.FromFile("images/lr7.png");
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -742,7 +742,7 @@ namespace RayBookCs1
 				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox1にlr5.pngをロード
-				pictureBox1.Image = Image.FromFile("images\\lr5.png");
+				pictureBox1.Image = Image.FromFile("images/lr5.png");
 
 				//切り出す領域を指定
 				Rectangle rect1 = new Rectangle(0, 0, 324, 500);
@@ -837,7 +837,7 @@ namespace RayBookCs1
 				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox02にlr6.pngをロード
-				pictureBox02.Image = Image.FromFile("images\\lr6.png");
+				pictureBox02.Image = Image.FromFile("images/lr6.png");
 
 				//切り出す領域を指定
 				Rectangle rect111 = new Rectangle(0, 0, 324, 500);
@@ -936,7 +936,7 @@ namespace RayBookCs1
 			if (Cnt == 40)
 			{
 				//pictureBox2にlr6.pngをロード
-				pictureBox2.Image = Image.FromFile("images\\lr6.png");
+				pictureBox2.Image = Image.FromFile("images/lr6.png");
 
 				//切り出す領域を指定
 				Rectangle rect112 = new Rectangle(0, 0, 324, 500);
@@ -953,7 +953,7 @@ namespace RayBookCs1
 				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//pictureBox01にlr9.pngをロード
-				pictureBox01.Image = Image.FromFile("images\\lr9.png");
+				pictureBox01.Image = Image.FromFile("images/lr9.png");
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -970,7 +970,7 @@ namespace RayBookCs1
 				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox1にlr7.pngをロード
-				pictureBox1.Image = Image.FromFile("images\\lr7.png");
+				pictureBox1.Image = Image.FromFile("images/lr7.png");
 
 				//切り出す領域を指定
 				Rectangle rect1 = new Rectangle(0, 0, 324, 500);
@@ -1065,7 +1065,7 @@ namespace RayBookCs1
 				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox02にlr8.pngをロード
-				pictureBox02.Image = Image.FromFile("images\\lr8.png");
+				pictureBox02.Image = Image.FromFile("images/lr8.png");
 
 				//切り出す領域を指定
 				Rectangle rect111 = new Rectangle(0, 0, 324, 500);
@@ -1164,7 +1164,7 @@ namespace RayBookCs1
 			if (Cnt == 50)
 			{
 				//pictureBox2にlr8.pngをロード
-				pictureBox2.Image = Image.FromFile("images\\lr8.png");
+				pictureBox2.Image = Image.FromFile("images/lr8.png");
 
 				//切り出す領域を指定
 				Rectangle rect112 = new Rectangle(0, 0, 324, 500);
@@ -1181,7 +1181,7 @@ namespace RayBookCs1
 				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//pictureBox1にlr9.pngをロード
-				pictureBox1.Image = Image.FromFile("images\\lr9.png");
+				pictureBox1.Image = Image.FromFile("images/lr9.png");
 
 				//切り出す領域を指定
 				Rectangle rect1 = new Rectangle(0, 0, 324, 500);
@@ -1248,7 +1248,7 @@ namespace RayBookCs1
 				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//pictureBox02にlr10.pngをロード
-				pictureBox02.Image = Image.FromFile("images\\lr10.png");
+				pictureBox02.Image = Image.FromFile("images/lr10.png");
 
 				//切り出す領域を指定
 				Rectangle rect111 = new Rectangle(0, 0, 324, 500);
