@@ -455,5 +455,277 @@ namespace Vcs_shoot01
 			    this.m_TekiArmDan0_1_3_Cnt = 0;
 		    }
 	    }
+
+	    public void SetTekiArmDan1_12_11()
+	    {
+		    this.m_TekiArmDan1_1_1_Cnt++;
+		    bool a = !(this.m_TekiArmDan1_1_1_Cnt == 2);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(0, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(0, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 4);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(1, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(1, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 6);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(2, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(2, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 8);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(3, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(3, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 10);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(4, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(4, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 12);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(5, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(5, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 14);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(6, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(6, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 16);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(7, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(7, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 18);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(8, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(8, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 20);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(9, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(9, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 22);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(10, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(10, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 24);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(21, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(21, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 26);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(12, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(12, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 28);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(13, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(13, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 30);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(14, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(14, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 32);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(15, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(15, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 34);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(16, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(16, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 36);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(17, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(17, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 38);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(18, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(18, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 40);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(19, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(19, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = !(m_TekiArmDan1_1_1_Cnt == 42);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_1.Put1(20, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, 0);
+			    this.tekiarmdan1_2_1.Put1(20, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 0);
+		    }
+		    a = (this.m_TekiArmDan1_1_1_Cnt < 80);
+		    if (!a)
+		    {
+			    this.m_TekiArmDan1_1_1_Cnt = 0;
+		    }
+	    }
+
+	    public void SetTekiArmDan1_12_34()
+	    {
+		    this.m_TekiArmDan1_1_3_Cnt++;
+		    bool a = !(this.m_TekiArmDan1_1_3_Cnt == 2);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(0, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(0, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 4);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(1, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(1, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 6);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(2, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(2, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 8);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(3, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(3, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 10);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(4, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(4, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 12);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(5, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(5, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 14);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(6, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(6, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 16);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(7, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(7, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 18);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(8, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(8, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 20);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(9, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(9, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 22);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(10, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(10, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 24);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(21, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(21, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 26);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(12, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(12, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 28);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(13, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(13, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 30);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(14, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(14, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 32);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(15, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(15, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 34);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(16, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(16, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 36);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(17, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(17, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 38);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(18, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(18, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 40);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(19, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(19, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = !(m_TekiArmDan1_1_3_Cnt == 42);
+		    if (!a)
+		    {
+			    this.tekiarmdan1_1_3.Put1(20, this.TekiArm1_Px[1, 0], this.TekiArm1_Py[1, 0], 280, 0, 36, -30, -20, -5);
+			    this.tekiarmdan1_2_4.Put1(20, this.TekiArm2_Px[1, 0], this.TekiArm2_Py[1, 0], 280, 0, 36, -11, -20, 5);
+		    }
+		    a = (this.m_TekiArmDan1_1_3_Cnt < 80);
+		    if (!a)
+		    {
+			    this.m_TekiArmDan1_1_3_Cnt = 0;
+		    }
+	    }
     }
 }

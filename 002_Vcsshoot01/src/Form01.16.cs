@@ -2,41 +2,46 @@ namespace Vcs_shoot01
 {
     public partial class Form01 : System.Windows.Forms.Form
     {
-        private int m_TekiRaySet1_arm0_Px;
-        private int m_TekiRaySet1_arm0_Py;
-        private int m_TekiRaySet1_arm0_Active;
-        private int m_TekiRay1_6_arm0_Cnt;
-        private int m_TekiRaySet1_arm2_Px;
-        private int m_TekiRaySet1_arm2_Py;
-        private int m_TekiRaySet1_arm2_Active;
-        private int m_TekiRay1_1_arm2_Cnt;
-        private int m_TekiRay1_2_arm2_Cnt;
-        private int m_Enemy3_1_Set1_Px;
-        private int m_Enemy3_1_Set1_Py;
-        private int m_Enemy3_1_Set1_Active;
-        private int m_Enemy3_1_Cnt;
 
-        private Jiki myjiki1;
-
-        private TekiRay tekiray1_arm0_1;
-        private TekiRay tekiray1_arm0_2;
-        private TekiRay tekiray1_arm0_3;
-        private TekiRay tekiray1_arm0_4;
-        private TekiRay tekiray1_arm0_5;
-        private TekiRay tekiray1_arm0_6;
-        private TekiRay tekiray1_arm2_1;
-        private TekiRay tekiray1_arm2_2;
-
-        private int[] TekiZero1_Px;
-        private int[] TekiZero1_Py;
-
-        private int[] m_Enemy3_1_Px;
-        private int[] m_Enemy3_1_Py;
-        private int[] m_Enemy3_1_AddCnt;
-        private double[] m_Enemy3_1_DR;
-        private int[] m_Enemy3_1_Active;
-        private int[] m_Enemy3_1_BonBon;
-
+        public void SetTekiRayArm0_1_1()
+        {
+            this.m_TekiRay1_1_arm0_Cnt = this.m_TekiRay1_1_arm0_Cnt + 1;
+            if (this.m_TekiRay1_1_arm0_Cnt == 0) this.tekiray1_arm0_1.Put_a1(0, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 1) this.tekiray1_arm0_1.Put_a1(1, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 2) this.tekiray1_arm0_1.Put_a1(2, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 3) this.tekiray1_arm0_1.Put_a1(3, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 4) this.tekiray1_arm0_1.Put_a1(4, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 5) this.tekiray1_arm0_1.Put_a1(5, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 6) this.tekiray1_arm0_1.Put_a1(6, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 7) this.tekiray1_arm0_1.Put_a1(7, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 8) this.tekiray1_arm0_1.Put_a1(8, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 9) this.tekiray1_arm0_1.Put_a1(9, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 10) this.tekiray1_arm0_1.Put_a1(10, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 11) this.tekiray1_arm0_1.Put_a1(11, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 12) this.tekiray1_arm0_1.Put_a1(12, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 13) this.tekiray1_arm0_1.Put_a1(13, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 14) this.tekiray1_arm0_1.Put_a1(14, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 15) this.tekiray1_arm0_1.Put_a1(15, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 16) this.tekiray1_arm0_1.Put_a1(16, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 17) this.tekiray1_arm0_1.Put_a1(17, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 18) this.tekiray1_arm0_1.Put_a1(18, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 19) this.tekiray1_arm0_1.Put_a1(19, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 20) this.tekiray1_arm0_1.Put_a1(20, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 21) this.tekiray1_arm0_1.Put_a1(21, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 22) this.tekiray1_arm0_1.Put_a1(22, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 23) this.tekiray1_arm0_1.Put_a1(23, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 24) this.tekiray1_arm0_1.Put_a1(24, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 25) this.tekiray1_arm0_1.Put_a1(25, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 26) this.tekiray1_arm0_1.Put_a1(26, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 27) this.tekiray1_arm0_1.Put_a1(27, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 28) this.tekiray1_arm0_1.Put_a1(28, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt == 29) this.tekiray1_arm0_1.Put_a1(29, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            if (this.m_TekiRay1_1_arm0_Cnt >= 120)
+            {
+                this.m_TekiRaySet1_arm0_Active = 0;
+                this.m_TekiRay1_1_arm0_Cnt = 0;
+            }
+        }
         public void SetTekiRayArm0_1_6()
         {
             this.m_TekiRay1_6_arm0_Cnt = this.m_TekiRay1_6_arm0_Cnt + 1;
@@ -79,6 +84,15 @@ namespace Vcs_shoot01
             {
                 this.m_TekiRaySet1_arm0_Active = 0;
                 this.m_TekiRay1_6_arm0_Cnt = 0;
+            }
+        }
+        public void PutTekiRayArm0Set1()
+        {
+            if (this.m_TekiRaySet1_arm0_Active == 0)
+            {
+                this.m_TekiRaySet1_arm0_Active = 1;
+                this.m_TekiRaySet1_arm0_Px = this.TekiZero1_Px[0] + 235 - 50;
+                this.m_TekiRaySet1_arm0_Py = this.TekiZero1_Py[0] + 58;
             }
         }
         /// <summary>
@@ -239,6 +253,73 @@ namespace Vcs_shoot01
                 this.myjiki1.BonBon = 1;
                 this.SetMyShot2t();
                 this.SetMyShot3t();
+            }
+        }
+        public void HitTekiArmDan2_012_12()
+        {
+            if (this.tekiarmdan0_1_1.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan0_1_3.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan0_2_1.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan0_2_4.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan1_1_1.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan1_1_3.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan1_2_1.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan1_2_4.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan2_0_1.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan2_0_2.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan2_0_3.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan2_0_4.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan2_1_1.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan2_1_3.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan2_2_1.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
+            }
+            if (this.tekiarmdan2_2_4.Hit40(this.myjiki1.Px, -10, 60, this.myjiki1.Py, -10, 60))
+            {
+                this.myjiki1.BonBon = 1;
             }
         }
         /// <summary>

@@ -349,6 +349,7 @@ namespace Vcs_shoot01
         HitMyShot1();
         HitMyRay123456();
         HitTekiRay12();
+        HitTekiRayArm2_12();
 
 
         // The stage clock advances by one per tick before any window test, so every range below is
