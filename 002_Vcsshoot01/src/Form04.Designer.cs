@@ -61,6 +61,7 @@ namespace Vcs_shoot01
 			this.picOnScreenH.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
 			this.picOnScreenH.TabIndex = 0;
 			this.picOnScreenH.TabStop = false;
+			this.picOnScreenH.Click += new System.EventHandler(this.picOnScreenH_Click);
 			// 
 			// picOnScreenM
 			// 
@@ -70,6 +71,7 @@ namespace Vcs_shoot01
 			this.picOnScreenM.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
 			this.picOnScreenM.TabIndex = 1;
 			this.picOnScreenM.TabStop = false;
+			this.picOnScreenM.Click += new System.EventHandler(this.picOnScreenM_Click);
 			// 
 			// picOffScreenH
 			// 
@@ -90,6 +92,7 @@ namespace Vcs_shoot01
 			this.picOffScreenM.TabIndex = 3;
 			this.picOffScreenM.TabStop = false;
 			this.picOffScreenM.Visible = false;
+			this.picOffScreenM.Click += new System.EventHandler(this.pictureBox3_Click);
 			// 
 			// pictureBox1
 			// 
@@ -100,6 +103,7 @@ namespace Vcs_shoot01
 			this.pictureBox1.TabIndex = 4;
 			this.pictureBox1.TabStop = false;
 			this.pictureBox1.Visible = false;
+			this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
 			// 
 			// pictureBox01
 			// 
@@ -154,6 +158,7 @@ namespace Vcs_shoot01
 			this.Text = "RAY BOOK SERISE LAYER RAY";
 			this.TransparencyKey = System.Drawing.Color.White;
 			this.Load += new System.EventHandler(this.Form04_Load);
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form04_FormClosed);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form04_KeyDown_1);
 			this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Form04_KeyUp);
 			((System.ComponentModel.ISupportInitialize)(this.picOnScreenH)).EndInit();

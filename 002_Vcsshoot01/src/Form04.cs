@@ -33,10 +33,10 @@ namespace Vcs_shoot01
 			// The hidden Off boxes hold the base image that every frame is copied from. The On
 			// boxes show that image until the first tick. The paths are relative to the current
 			// working directory, and a missing file throws.
-			picOffScreenM.Image = Image.FromFile("images\\lr0.png");
-			picOnScreenM.Image = Image.FromFile("images\\lr0.png");
-			picOffScreenH.Image = Image.FromFile("images\\lr0.png");
-			picOnScreenH.Image = Image.FromFile("images\\lr0.png");
+			picOffScreenM.Image = Image.FromFile("images/lr0.png");
+			picOnScreenM.Image = Image.FromFile("images/lr0.png");
+			picOffScreenH.Image = Image.FromFile("images/lr0.png");
+			picOnScreenH.Image = Image.FromFile("images/lr0.png");
 
 
 			// Cnt is incremented before it is tested, so the first tick, 180 ms later, draws frame
@@ -61,7 +61,7 @@ namespace Vcs_shoot01
 			// flat page lies on the right half.
 			if (!((Cnt < 0 || Cnt > 9)))
 			{
-				pictureBox1.Image = Image.FromFile("images\\lr1.png");
+				pictureBox1.Image = Image.FromFile("images/lr1.png");
 				var rectSrc = new Rectangle(0, 0, 324, 500);
 				// The three points are the upper-left, upper-right and lower-left corners of the
 				// destination for the 324x500 source. These three give an unskewed copy at the
@@ -73,7 +73,7 @@ namespace Vcs_shoot01
 
 			if (Cnt == 10)
 			{
-				pictureBox01.Image = Image.FromFile("images\\lr3.png");
+				pictureBox01.Image = Image.FromFile("images/lr3.png");
 				var rectSrc1 = new Rectangle(0, 0, 324, 500);
 				var ptsDest1 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
 				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest1, rectSrc1, GraphicsUnit.Pixel);
@@ -105,7 +105,7 @@ namespace Vcs_shoot01
 				var ptsDest1 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
 				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest1, rectSrc1, GraphicsUnit.Pixel);
 
-				pictureBox2.Image = Image.FromFile("images\\lr2.png");
+				pictureBox2.Image = Image.FromFile("images/lr2.png");
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				// The back of the page arrives on the left half in the opposite shape. The right
 				// edge stays at x 324 while the left edge sits at x 150, raised 40 px. The fourth
@@ -149,7 +149,7 @@ namespace Vcs_shoot01
 
 				// From here each ten-frame cycle repeats frames 10 to 19 with the next pair of
 				// files. pictureBox01 loads the page revealed underneath.
-				pictureBox01.Image = Image.FromFile("images\\lr5.png");
+				pictureBox01.Image = Image.FromFile("images/lr5.png");
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
 				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
@@ -157,7 +157,7 @@ namespace Vcs_shoot01
 
 				// pictureBox1 reloads the file that lay flat underneath in the last cycle, so that
 				// page becomes the one that turns.
-				pictureBox1.Image = Image.FromFile("images\\lr3.png");
+				pictureBox1.Image = Image.FromFile("images/lr3.png");
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(0, 0), new Point(284, -20), new Point(0, 500) };
 				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
@@ -189,7 +189,7 @@ namespace Vcs_shoot01
 				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 
-				pictureBox02.Image = Image.FromFile("images\\lr4.png");
+				pictureBox02.Image = Image.FromFile("images/lr4.png");
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(150, -40), new Point(324, 0), new Point(150, 460) };
 				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
@@ -225,17 +225,17 @@ namespace Vcs_shoot01
 			{
 				// pictureBox2 reloads the file that just settled on the left, so the flat left
 				// page stays in place. pictureBox02 then takes the next incoming page.
-				pictureBox2.Image = Image.FromFile("images\\lr4.png");
+				pictureBox2.Image = Image.FromFile("images/lr4.png");
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
 				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
-				pictureBox01.Image = Image.FromFile("images\\lr7.png");
+				pictureBox01.Image = Image.FromFile("images/lr7.png");
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
 				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
-				pictureBox1.Image = Image.FromFile("images\\lr5.png");
+				pictureBox1.Image = Image.FromFile("images/lr5.png");
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(0, 0), new Point(284, -20), new Point(0, 500) };
 				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
@@ -266,7 +266,7 @@ namespace Vcs_shoot01
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
 				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
-				pictureBox02.Image = Image.FromFile("images\\lr6.png");
+				pictureBox02.Image = Image.FromFile("images/lr6.png");
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(150, -40), new Point(324, 0), new Point(150, 460) };
 				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
@@ -301,17 +301,17 @@ namespace Vcs_shoot01
 
 			if (Cnt == 40)
 			{
-				pictureBox2.Image = Image.FromFile("images\\lr6.png");
+				pictureBox2.Image = Image.FromFile("images/lr6.png");
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
 				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
-				pictureBox01.Image = Image.FromFile("images\\lr9.png");
+				pictureBox01.Image = Image.FromFile("images/lr9.png");
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
 				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
-				pictureBox1.Image = Image.FromFile("images\\lr7.png");
+				pictureBox1.Image = Image.FromFile("images/lr7.png");
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(0, 0), new Point(284, -20), new Point(0, 500) };
 				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
@@ -342,7 +342,7 @@ namespace Vcs_shoot01
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
 				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
-				pictureBox02.Image = Image.FromFile("images\\lr8.png");
+				pictureBox02.Image = Image.FromFile("images/lr8.png");
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(150, -40), new Point(324, 0), new Point(150, 460) };
 				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
@@ -378,12 +378,12 @@ namespace Vcs_shoot01
 			// image once the page has left.
 			if (Cnt == 50)
 			{
-				pictureBox2.Image = Image.FromFile("images\\lr8.png");
+				pictureBox2.Image = Image.FromFile("images/lr8.png");
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
 				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
-				pictureBox1.Image = Image.FromFile("images\\lr9.png");
+				pictureBox1.Image = Image.FromFile("images/lr9.png");
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(0, 0), new Point(284, -20), new Point(0, 500) };
 				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
@@ -406,7 +406,7 @@ namespace Vcs_shoot01
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
 				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
-				pictureBox02.Image = Image.FromFile("images\\lr10.png");
+				pictureBox02.Image = Image.FromFile("images/lr10.png");
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(150, -40), new Point(324, 0), new Point(150, 460) };
 				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
