@@ -107,7 +107,9 @@ namespace Tests
 				{
 					Ui.Raise(form.Controls[how], "OnClick", EventArgs.Empty);
 				}
-				Assert.True(form.IsDisposed);
+				bool closed = form.IsDisposed;
+				form.Close();
+				Assert.True(closed);
 			});
 		}
 

@@ -1,0 +1,393 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Vcs_shoot01;
+using Xunit;
+
+namespace Tests
+{
+	public class GameTests
+	{
+		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+		static readonly Color Ship = Color.FromArgb(0x30, 0xd0, 0xf0);
+
+		static object Get(object owner, string name)
+		{
+			return owner.GetType().GetField(name, Any).GetValue(owner);
+		}
+
+		static void Set(object owner, string name, object value)
+		{
+			owner.GetType().GetField(name, Any).SetValue(owner, value);
+		}
+
+		static object Call(object owner, string name, params object[] args)
+		{
+			return owner.GetType().GetMethod(name, Any).Invoke(owner, args);
+		}
+
+		static int Field(object owner, string name)
+		{
+			return (int)Get(owner, name);
+		}
+
+		/// <summary>Counts the ship-coloured pixels of the 50x50 box at (x, y).</summary>
+		static int ShipPixels(Bitmap frame, int x, int y)
+		{
+			int count = 0;
+			for (int i = x; i < x + 50; i++)
+			{
+				for (int j = y; j < y + 50; j++)
+				{
+					if (frame.GetPixel(i, j).ToArgb() == Ship.ToArgb()) count++;
+				}
+			}
+			return count;
+		}
+
+		static void Tick(Form01 game, int times = 1)
+		{
+			for (int i = 0; i < times; i++)
+			{
+				Call(game, "timer1_Tick", game, EventArgs.Empty);
+			}
+		}
+
+		static void Key(Form game, string method, Keys key)
+		{
+			Ui.Raise(game, method, new KeyEventArgs(key));
+		}
+
+		/// <summary>True while the slot of a TekiRay or TekiDan pool is active.</summary>
+		static bool Active(object pool, int slot)
+		{
+			return ((int[])Get(pool, "Active"))[slot] == 1;
+		}
+
+		static void WithGame(Action<Form01> body)
+		{
+			Ui.Run(() =>
+			{
+				var game = new Form01();
+				game.Show();
+				try
+				{
+					body(game);
+				}
+				finally
+				{
+					game.Close();
+				}
+			});
+		}
+
+		[Fact]
+		public void TheIntroTurnsItsPagesOnceAndClosesItself()
+		{
+			Ui.Run(() =>
+			{
+				var intro = new Form04();
+				intro.Show();
+				for (int frame = 1; frame <= 58; frame++)
+				{
+					intro.DisplayImage1();
+				}
+				Assert.Equal(58, intro.Cnt);
+				Assert.False(intro.IsDisposed);
+				intro.DisplayImage1();
+				Assert.Equal(0, intro.Cnt);
+				Assert.True(intro.IsDisposed);
+			});
+		}
+
+		[Theory]
+		[InlineData("escape")]
+		[InlineData("picOnScreenH")]
+		[InlineData("picOnScreenM")]
+		public void EscapeOrAClickOnEitherPageClosesTheIntro(string how)
+		{
+			Ui.Run(() =>
+			{
+				var intro = new Form04();
+				intro.Show();
+				if (how == "escape")
+				{
+					Key(intro, "OnKeyDown", Keys.Escape);
+				}
+				else
+				{
+					Ui.Raise(intro.Controls[how], "OnClick", EventArgs.Empty);
+				}
+				bool closed = intro.IsDisposed;
+				intro.Close();
+				Assert.True(closed);
+			});
+		}
+
+		[Fact]
+		public void MainRunsTheIntroThenTheGame()
+		{
+			var opened = new List<string>();
+			Ui.Run(() =>
+			{
+				var closer = new System.Windows.Forms.Timer { Interval = 200 };
+				closer.Tick += (s, e) =>
+				{
+					foreach (Form open in Application.OpenForms)
+					{
+						if (open is Form04 || open is Form01)
+						{
+							opened.Add(open.GetType().Name);
+							Key(open, "OnKeyDown", Keys.Escape);
+							return;
+						}
+					}
+				};
+				closer.Start();
+				typeof(Form01).Assembly.GetType("Vcs_shoot01.ModuleMy").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+				closer.Dispose();
+			});
+			Assert.Equal(new[] { "Form04", "Form01" }, opened);
+		}
+
+		[Fact]
+		public void TheTimerRunsTheTimelineAndTheFrameShowsOnScreen()
+		{
+			WithGame(game =>
+			{
+				DateTime end = DateTime.Now.AddSeconds(3);
+				while (Field(game, "m_GameTime1") < 3 && DateTime.Now < end)
+				{
+					Application.DoEvents();
+					Thread.Sleep(10);
+				}
+				Assert.True(Field(game, "m_GameTime1") >= 3);
+				var screen = (PictureBox)game.Controls["m_OnScreen"];
+				Assert.Same(Get(game, "bmp"), screen.Image);
+				Assert.Equal(Color.FromArgb(0x1a, 0x2a, 0x5a).ToArgb(), ((Bitmap)screen.Image).GetPixel(320, 180).ToArgb());
+				Set(game, "m_GameTime1", 300);
+				Tick(game, 2);
+				object ship = Get(game, "myjiki1");
+				Assert.True(ShipPixels((Bitmap)screen.Image, Field(ship, "Px"), Field(ship, "Py")) > 500);
+				Set(game, "m_GameTime1", 9599);
+				Tick(game);
+				Assert.Equal(0, Field(game, "m_GameTime1"));
+			});
+		}
+
+		[Fact]
+		public void ArrowKeysMoveTheShipEightPixelsATickInsideTheArea()
+		{
+			WithGame(game =>
+			{
+				object ship = Get(game, "myjiki1");
+				int x = Field(ship, "Px");
+				int y = Field(ship, "Py");
+				Key(game, "OnKeyDown", Keys.Right);
+				Tick(game);
+				Assert.Equal(x + 8, Field(ship, "Px"));
+				Key(game, "OnKeyUp", Keys.Right);
+				Key(game, "OnKeyDown", Keys.Down);
+				Tick(game);
+				Assert.Equal(x + 8, Field(ship, "Px"));
+				Assert.Equal(y + 8, Field(ship, "Py"));
+				Tick(game, 40);
+				Assert.Equal(310, Field(ship, "Py"));
+				Key(game, "OnKeyUp", Keys.Down);
+				Key(game, "OnKeyDown", Keys.Right);
+				Tick(game, 40);
+				Assert.Equal(340, Field(ship, "Px"));
+				Key(game, "OnKeyUp", Keys.Right);
+				Key(game, "OnKeyDown", Keys.Left);
+				Key(game, "OnKeyDown", Keys.Up);
+				Tick(game, 50);
+				Assert.Equal(0, Field(ship, "Px"));
+				Assert.Equal(0, Field(ship, "Py"));
+			});
+		}
+
+		[Fact]
+		public void ShotsSetAnEnemyExplodingAndAddItsScore()
+		{
+			WithGame(game =>
+			{
+				object ship = Get(game, "myjiki1");
+				object enemy = Get(game, "teki2");
+				// Parked shots and enemies share one spot off the field: move the others away.
+				foreach (string other in new[] { "teki1", "teki3", "teki4", "teki5", "teki6", "teki7", "teki8" })
+				{
+					Set(Get(game, other), "Py", -5000);
+				}
+				Set(game, "m_GameTime1", 300);
+				Set(game, "m_myscore1", 0);
+				bool hit = false;
+				for (int tick = 0; tick < 20 && !hit; tick++)
+				{
+					Set(enemy, "Px", Field(ship, "Px") + 150);
+					Set(enemy, "Py", Field(ship, "Py") - 10);
+					Tick(game);
+					hit = Field(enemy, "BonBon") == 1;
+				}
+				Assert.True(hit);
+				Assert.True(Field(game, "m_myscore1") >= 2);
+			});
+		}
+
+		[Fact]
+		public void AnArmBossBulletOverTheShipSetsItExploding()
+		{
+			WithGame(game =>
+			{
+				object ship = Get(game, "myjiki1");
+				Call(Get(game, "tekiarmdan1_2_4"), "Put1", 5, Field(ship, "Px"), Field(ship, "Py"), 16, 0, 16, 0, 0, 0);
+				Tick(game);
+				Assert.Equal(1, Field(ship, "BonBon"));
+			});
+		}
+
+		[Fact]
+		public void AnArmBossRayOverTheShipSetsItExploding()
+		{
+			WithGame(game =>
+			{
+				object ship = Get(game, "myjiki1");
+				Call(Get(game, "tekiray1_arm2_1"), "Put_a1", 5, Field(ship, "Px") - 3, Field(ship, "Py") - 17, 0);
+				Tick(game);
+				Assert.Equal(1, Field(ship, "BonBon"));
+			});
+		}
+
+		[Fact]
+		public void TheArmZeroRayVolleyPlacesSlotNOnCountNAndFreesTheSetAt120()
+		{
+			WithGame(game =>
+			{
+				object ray = Get(game, "tekiray1_arm0_1");
+				((int[])Get(game, "TekiZero1_Px"))[0] = 300;
+				((int[])Get(game, "TekiZero1_Py"))[0] = 40;
+				game.PutTekiRayArm0Set1();
+				Assert.Equal(1, Field(game, "m_TekiRaySet1_arm0_Active"));
+				Assert.Equal(485, Field(game, "m_TekiRaySet1_arm0_Px"));
+				Assert.Equal(98, Field(game, "m_TekiRaySet1_arm0_Py"));
+				// While the set is active, a new call keeps the origin.
+				((int[])Get(game, "TekiZero1_Px"))[0] = 100;
+				game.PutTekiRayArm0Set1();
+				Assert.Equal(485, Field(game, "m_TekiRaySet1_arm0_Px"));
+				for (int count = 1; count <= 3; count++)
+				{
+					game.SetTekiRayArm0_1_1();
+					Assert.True(Active(ray, count));
+					Assert.False(Active(ray, count + 1));
+				}
+				for (int count = 4; count < 120; count++)
+				{
+					game.SetTekiRayArm0_1_1();
+				}
+				Assert.Equal(1, Field(game, "m_TekiRaySet1_arm0_Active"));
+				game.SetTekiRayArm0_1_1();
+				Assert.Equal(0, Field(game, "m_TekiRaySet1_arm0_Active"));
+				Assert.Equal(0, Field(game, "m_TekiRay1_1_arm0_Cnt"));
+			});
+		}
+
+		[Fact]
+		public void TheSlotOneArmBulletsFireFromItsArmsOnEvenCountsAndWrapAt80()
+		{
+			WithGame(game =>
+			{
+				((int[,])Get(game, "TekiArm1_Px"))[1, 0] = 200;
+				((int[,])Get(game, "TekiArm1_Py"))[1, 0] = 100;
+				((int[,])Get(game, "TekiArm2_Px"))[1, 0] = 200;
+				((int[,])Get(game, "TekiArm2_Py"))[1, 0] = 200;
+				game.SetTekiArmDan1_12_11();
+				game.SetTekiArmDan1_12_34();
+				Assert.False(Active(Get(game, "tekiarmdan1_1_1"), 0));
+				game.SetTekiArmDan1_12_11();
+				game.SetTekiArmDan1_12_34();
+				foreach (string pool in new[] { "tekiarmdan1_1_1", "tekiarmdan1_2_1", "tekiarmdan1_1_3", "tekiarmdan1_2_4" })
+				{
+					Assert.True(Active(Get(game, pool), 0));
+				}
+				Assert.Equal(332, ((int[])Get(Get(game, "tekiarmdan1_1_1"), "Px"))[0]);
+				Assert.Equal(80, ((int[])Get(Get(game, "tekiarmdan1_1_1"), "Py"))[0]);
+				Assert.Equal(199, ((int[])Get(Get(game, "tekiarmdan1_2_4"), "Py"))[0]);
+				for (int count = 3; count <= 80; count++)
+				{
+					game.SetTekiArmDan1_12_11();
+					game.SetTekiArmDan1_12_34();
+				}
+				Assert.Equal(0, Field(game, "m_TekiArmDan1_1_1_Cnt"));
+				Assert.Equal(0, Field(game, "m_TekiArmDan1_1_3_Cnt"));
+			});
+		}
+
+		[Fact]
+		public void ViewKeysTurnTheScreenAndRemapTheArrows()
+		{
+			WithGame(game =>
+			{
+				object ship = Get(game, "myjiki1");
+				Set(game, "m_GameTime1", 300);
+				Key(game, "OnKeyDown", Keys.L);
+				Assert.Equal(new Size(640, 360), game.Size);
+				Key(game, "OnKeyDown", Keys.Up);
+				int y = Field(ship, "Py");
+				Tick(game, 2);
+				Key(game, "OnKeyUp", Keys.Up);
+				Assert.Equal(y + 16, Field(ship, "Py"));
+				// The frame is turned about its centre: the ship shows in the opposite corner.
+				var frame = (Bitmap)((PictureBox)game.Controls["m_OnScreen"]).Image;
+				Assert.True(ShipPixels(frame, 590 - Field(ship, "Px"), 310 - Field(ship, "Py")) > 500);
+				Assert.True(ShipPixels(frame, Field(ship, "Px"), Field(ship, "Py")) < 100);
+
+				Key(game, "OnKeyDown", Keys.O);
+				Assert.Equal(new Size(360, 640), game.Size);
+				Key(game, "OnKeyDown", Keys.Up);
+				int x = Field(ship, "Px");
+				Tick(game);
+				Key(game, "OnKeyUp", Keys.Up);
+				Assert.Equal(x + 8, Field(ship, "Px"));
+
+				Key(game, "OnKeyDown", Keys.K);
+				Assert.Equal(new Size(640, 360), game.Size);
+				Key(game, "OnKeyDown", Keys.Up);
+				y = Field(ship, "Py");
+				Tick(game);
+				Assert.Equal(y - 8, Field(ship, "Py"));
+			});
+		}
+
+		[Fact]
+		public void AClickTogglesTheBorderAndEscapeCloses()
+		{
+			Ui.Run(() =>
+			{
+				var game = new Form01();
+				game.Show();
+				Control screen = game.Controls["m_OnScreen"];
+				Ui.Raise(screen, "OnClick", EventArgs.Empty);
+				Assert.Equal(FormBorderStyle.FixedSingle, game.FormBorderStyle);
+				Ui.Raise(screen, "OnClick", EventArgs.Empty);
+				Assert.Equal(FormBorderStyle.None, game.FormBorderStyle);
+				Key(game, "OnKeyDown", Keys.Escape);
+				Assert.True(game.IsDisposed);
+			});
+		}
+
+		[Fact]
+		public void ASecondCopyOfTheGameShowsItsMessageAndCloses()
+		{
+			Form01 game = null;
+			string shown = Ui.RunAsSecondCopy("LAYER RAY", () =>
+			{
+				game = new Form01();
+				game.Show();
+			});
+			Assert.Equal("MessageBoxForm", shown);
+			Assert.True(game.IsDisposed);
+		}
+	}
+}
