@@ -47,8 +47,12 @@ namespace Tests
 		/// </summary>
 		public static string RunAsSecondCopy(string mutexName, Action body)
 		{
-			Run(() => held.Add(new Mutex(false, mutexName)));
-			Run(() => held[held.Count - 1].WaitOne(0, false));
+			Run(() =>
+			{
+				var mutex = new Mutex(false, mutexName);
+				mutex.WaitOne(0, false);
+				held.Add(mutex);
+			});
 			string shown = null;
 			Exception error = null;
 			var thread = new Thread(() =>
