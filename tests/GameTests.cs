@@ -109,22 +109,7 @@ namespace Tests
 		[InlineData("picOnScreenM")]
 		public void EscapeOrAClickOnEitherPageClosesTheIntro(string how)
 		{
-			Ui.Run(() =>
-			{
-				var intro = new Form04();
-				intro.Show();
-				if (how == "escape")
-				{
-					Key(intro, "OnKeyDown", Keys.Escape);
-				}
-				else
-				{
-					Ui.Raise(intro.Controls[how], "OnClick", EventArgs.Empty);
-				}
-				bool closed = intro.IsDisposed;
-				intro.Close();
-				Assert.True(closed);
-			});
+			Ui.Run(() => Assert.True(Ui.ClosesOn(new Form04(), how)));
 		}
 
 		[Fact]

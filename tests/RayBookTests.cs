@@ -95,22 +95,7 @@ namespace Tests
 		[InlineData("picOnScreenM")]
 		public void EscapeOrAClickOnEitherHalfCloses(string how)
 		{
-			Ui.Run(() =>
-			{
-				var form = new Form1();
-				form.Show();
-				if (how == "escape")
-				{
-					Ui.Raise(form, "OnKeyDown", new KeyEventArgs(Keys.Escape));
-				}
-				else
-				{
-					Ui.Raise(form.Controls[how], "OnClick", EventArgs.Empty);
-				}
-				bool closed = form.IsDisposed;
-				form.Close();
-				Assert.True(closed);
-			});
+			Ui.Run(() => Assert.True(Ui.ClosesOn(new Form1(), how)));
 		}
 
 		[Fact]

@@ -81,6 +81,26 @@ namespace Tests
 			return shown;
 		}
 
+		/// <summary>
+		/// Shows form, closes it the way a user would ("escape" or a click on the named control)
+		/// and tells whether that closed it; a form left open is closed afterwards.
+		/// </summary>
+		public static bool ClosesOn(Form form, string how)
+		{
+			form.Show();
+			if (how == "escape")
+			{
+				Raise(form, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+			}
+			else
+			{
+				Raise(form.Controls[how], "OnClick", EventArgs.Empty);
+			}
+			bool closed = form.IsDisposed;
+			form.Close();
+			return closed;
+		}
+
 		public static void Raise(Control control, string method, EventArgs e)
 		{
 			control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
