@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using RayBookCs1;
@@ -41,6 +42,10 @@ namespace Tests
 				{
 					Assert.Equal(0, form.Cnt);
 					Frame(form, 5);
+					// Each tick releases the frame it replaces.
+					Image shown = ((PictureBox)form.Controls["picOnScreenM"]).Image;
+					form.DisplayImage1();
+					Assert.Throws<ArgumentException>(() => shown.Width);
 					Assert.Equal(Lr1, At(form, "picOnScreenM", 20, 250));
 					Assert.Equal(Lr0, At(form, "picOnScreenH", 20, 250));
 					// Frame 11: the top page is skewed over, the page under it shows at the far edge.
@@ -109,6 +114,9 @@ namespace Tests
 			});
 			Assert.Equal("MessageBoxForm", shown);
 			Assert.True(form.IsDisposed);
+			// The refused copy stops at the message: it loads no page.
+			var page = (PictureBox)typeof(Form1).GetField("picOffScreenM", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+			Assert.Null(page.Image);
 		}
 	}
 }

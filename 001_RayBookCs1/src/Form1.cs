@@ -256,6 +256,7 @@ namespace RayBookCs1
 			{
 				MessageBox.Show("すでにアプリケーションRAY BOOKは、起動しています。");
 				this.Close();
+				return;
 			}
 
 			// Relative paths resolve against the current working directory, not the exe folder.
@@ -283,11 +284,14 @@ namespace RayBookCs1
 		{
 			//オフスクリーン、オンスクリーンの画像を取得
 			Bitmap imgOffScreenM = new Bitmap(picOffScreenM.Image);
-			Bitmap imgOnScreenM = new Bitmap(picOnScreenM.Image);
+			// The frames shown now; they are released once the new frames replace them.
+			Bitmap imgOnScreenM = (Bitmap)picOnScreenM.Image;
 			// The left half gets its own background copy. Its skew points pin x 324, while the
 			// right half pins x 0; both land on the shared spine.
 			Bitmap imgOffScreenH = new Bitmap(picOffScreenH.Image);
-			Bitmap imgOnScreenH = new Bitmap(picOnScreenH.Image);
+			Bitmap imgOnScreenH = (Bitmap)picOnScreenH.Image;
+			Graphics gOffScreenM = Graphics.FromImage(imgOffScreenM);
+			Graphics gOffScreenH = Graphics.FromImage(imgOffScreenH);
 
 			//表示カウントを+1
 			Cnt = Cnt + 1;
@@ -310,7 +314,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -331,7 +335,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect1 = new Rectangle(0, 0, 324, 500);
@@ -345,7 +349,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -363,7 +367,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect1 = new Rectangle(0, 0, 324, 500);
@@ -377,7 +381,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -395,7 +399,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox2にlr2.pngをロード
 				pictureBox2.Image = Image.FromFile("images/lr2.png");
@@ -412,7 +416,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -430,7 +434,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect11 = new Rectangle(0, 0, 324, 500);
@@ -444,7 +448,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -462,7 +466,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect11 = new Rectangle(0, 0, 324, 500);
@@ -476,7 +480,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -494,7 +498,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
 
 				//pictureBox01にlr5.pngをロード
 				pictureBox01.Image = Image.FromFile("images/lr5.png");
@@ -511,7 +515,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox1にlr3.pngをロード
 				pictureBox1.Image = Image.FromFile("images/lr3.png");
@@ -528,7 +532,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -546,7 +550,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -560,7 +564,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect1 = new Rectangle(0, 0, 324, 500);
@@ -574,7 +578,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -592,7 +596,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -606,7 +610,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox02にlr4.pngをロード
 				pictureBox02.Image = Image.FromFile("images/lr4.png");
@@ -623,7 +627,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox02.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox02.Image, points112, rect112, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -641,7 +645,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points11, rect11, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -655,7 +659,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect112 = new Rectangle(0, 0, 324, 500);
@@ -669,7 +673,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox02.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox02.Image, points112, rect112, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -687,7 +691,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect112 = new Rectangle(0, 0, 324, 500);
@@ -701,7 +705,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox02.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox02.Image, points112, rect112, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -722,7 +726,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//pictureBox01にlr7.pngをロード
 				pictureBox01.Image = Image.FromFile("images/lr7.png");
@@ -739,7 +743,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox1にlr5.pngをロード
 				pictureBox1.Image = Image.FromFile("images/lr5.png");
@@ -756,7 +760,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -774,7 +778,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -788,7 +792,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect1 = new Rectangle(0, 0, 324, 500);
@@ -802,7 +806,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -820,7 +824,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -834,7 +838,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox02にlr6.pngをロード
 				pictureBox02.Image = Image.FromFile("images/lr6.png");
@@ -851,7 +855,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -869,7 +873,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -883,7 +887,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect111 = new Rectangle(0, 0, 324, 500);
@@ -897,7 +901,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -915,7 +919,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect111 = new Rectangle(0, 0, 324, 500);
@@ -929,7 +933,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -950,7 +954,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//pictureBox01にlr9.pngをロード
 				pictureBox01.Image = Image.FromFile("images/lr9.png");
@@ -967,7 +971,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox1にlr7.pngをロード
 				pictureBox1.Image = Image.FromFile("images/lr7.png");
@@ -984,7 +988,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -1002,7 +1006,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -1016,7 +1020,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect1 = new Rectangle(0, 0, 324, 500);
@@ -1030,7 +1034,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -1048,7 +1052,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -1062,7 +1066,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//pictureBox02にlr8.pngをロード
 				pictureBox02.Image = Image.FromFile("images/lr8.png");
@@ -1079,7 +1083,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -1097,7 +1101,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect01 = new Rectangle(0, 0, 324, 500);
@@ -1111,7 +1115,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect111 = new Rectangle(0, 0, 324, 500);
@@ -1125,7 +1129,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -1143,7 +1147,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox01.Image, points01, rect01, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect111 = new Rectangle(0, 0, 324, 500);
@@ -1157,7 +1161,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -1178,7 +1182,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//pictureBox1にlr9.pngをロード
 				pictureBox1.Image = Image.FromFile("images/lr9.png");
@@ -1195,7 +1199,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -1213,7 +1217,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect1 = new Rectangle(0, 0, 324, 500);
@@ -1227,7 +1231,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenM).DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
+				gOffScreenM.DrawImage(pictureBox1.Image, points1, rect1, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -1245,7 +1249,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//pictureBox02にlr10.pngをロード
 				pictureBox02.Image = Image.FromFile("images/lr10.png");
@@ -1262,7 +1266,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -1280,7 +1284,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox2.Image, points112, rect112, GraphicsUnit.Pixel);
 
 				//切り出す領域を指定
 				Rectangle rect111 = new Rectangle(0, 0, 324, 500);
@@ -1294,7 +1298,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -1312,7 +1316,7 @@ namespace RayBookCs1
 				};
 
 				//オフスクリーンに回転した文字画像の描画
-				Graphics.FromImage(imgOffScreenH).DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
+				gOffScreenH.DrawImage(pictureBox02.Image, points111, rect111, GraphicsUnit.Pixel);
 			}
 
 			//Cnt参照
@@ -1324,11 +1328,16 @@ namespace RayBookCs1
 				Cnt = 0;
 			}
 
+			gOffScreenM.Dispose();
+			gOffScreenH.Dispose();
+
 			//オンスクリーンにオフスクリーンの画像をセット
 			picOnScreenM.Image = imgOffScreenM;
 			// Assigned only after every layer is drawn, so the visible boxes never show a
 			// half-built frame.
 			picOnScreenH.Image = imgOffScreenH;
+			imgOnScreenM.Dispose();
+			imgOnScreenH.Dispose();
 		}
 
 		private void pictureBox1_Click(object sender, EventArgs e)
