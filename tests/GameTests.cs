@@ -91,7 +91,11 @@ namespace Tests
 			{
 				var intro = new Form04();
 				intro.Show();
-				for (int frame = 1; frame <= 58; frame++)
+				// Each tick releases the frame it replaces.
+				Image shown = ((PictureBox)intro.Controls["picOnScreenH"]).Image;
+				intro.DisplayImage1();
+				Assert.Throws<ArgumentException>(() => shown.Width);
+				for (int frame = 2; frame <= 58; frame++)
 				{
 					intro.DisplayImage1();
 				}
@@ -123,7 +127,8 @@ namespace Tests
 				{
 					foreach (Form open in Application.OpenForms)
 					{
-						if (open is Form04 || open is Form01)
+						// A refused second copy can stay listed after it is disposed.
+						if ((open is Form04 || open is Form01) && !open.IsDisposed)
 						{
 							opened.Add(open.GetType().Name);
 							Key(open, "OnKeyDown", Keys.Escape);
@@ -360,6 +365,20 @@ namespace Tests
 				Key(game, "OnKeyDown", Keys.Escape);
 				Assert.True(game.IsDisposed);
 			});
+		}
+
+		[Fact]
+		public void ASecondCopyOfTheIntroShowsItsMessageAndStops()
+		{
+			Form04 intro = null;
+			string shown = Ui.RunAsSecondCopy("RAY BOOK", () =>
+			{
+				intro = new Form04();
+				intro.Show();
+			});
+			Assert.Equal("MessageBoxForm", shown);
+			Assert.True(intro.IsDisposed);
+			Assert.Null(((PictureBox)Get(intro, "picOffScreenM")).Image);
 		}
 
 		[Fact]

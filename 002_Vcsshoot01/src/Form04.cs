@@ -27,6 +27,7 @@ namespace Vcs_shoot01
 			{
 				MessageBox.Show("すでにアプリケーションRAY BOOKは、起動しています。");
 				Close();
+				return;
 			}
 
 
@@ -51,9 +52,12 @@ namespace Vcs_shoot01
 			// and are never reassigned, so nothing drawn on an earlier tick carries over, and
 			// every frame must redraw all of its layers.
 			Bitmap bmpOff1 = new Bitmap(picOffScreenM.Image);
-			Bitmap bmpOn1 = new Bitmap(picOnScreenM.Image);
+			// The frames shown now; they are released once the new frames replace them.
+			Bitmap bmpOn1 = (Bitmap)picOnScreenM.Image;
 			Bitmap bmpOffH = new Bitmap(picOffScreenH.Image);
-			Bitmap bmpOnH = new Bitmap(picOnScreenH.Image);
+			Bitmap bmpOnH = (Bitmap)picOnScreenH.Image;
+			Graphics gOff1 = Graphics.FromImage(bmpOff1);
+			Graphics gOffH = Graphics.FromImage(bmpOffH);
 
 
 			Cnt++;
@@ -67,7 +71,7 @@ namespace Vcs_shoot01
 				// destination for the 324x500 source. These three give an unskewed copy at the
 				// origin of the half.
 				var ptsDest = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDest, rectSrc, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox1.Image, ptsDest, rectSrc, GraphicsUnit.Pixel);
 
 			}
 
@@ -76,34 +80,34 @@ namespace Vcs_shoot01
 				pictureBox01.Image = Image.FromFile("images/lr3.png");
 				var rectSrc1 = new Rectangle(0, 0, 324, 500);
 				var ptsDest1 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest1, rectSrc1, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest1, rectSrc1, GraphicsUnit.Pixel);
 
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				// First turning step: the upper-right corner moves to (284,-20), so the fourth
 				// corner lands at (284,480). The page is 40 px narrower and its right edge is
 				// raised 20 px. It is drawn after the flat page below, so it covers that page.
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(284, -20), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox1.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 11)
 			{
 				var rectSrc1 = new Rectangle(0, 0, 324, 500);
 				var ptsDest1 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest1, rectSrc1, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest1, rectSrc1, GraphicsUnit.Pixel);
 
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				// Second turning step: the right edge is at x 174 and raised 40 px, about half the
 				// page width.
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(174, -40), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox1.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 12)
 			{
 				var rectSrc1 = new Rectangle(0, 0, 324, 500);
 				var ptsDest1 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest1, rectSrc1, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest1, rectSrc1, GraphicsUnit.Pixel);
 
 				pictureBox2.Image = Image.FromFile("images/lr2.png");
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
@@ -111,7 +115,7 @@ namespace Vcs_shoot01
 				// edge stays at x 324 while the left edge sits at x 150, raised 40 px. The fourth
 				// corner is (324,500), and the visible width is 174.
 				var ptsDestH = new Point[] { new Point(150, -40), new Point(324, 0), new Point(150, 460) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 			}
 
@@ -119,13 +123,13 @@ namespace Vcs_shoot01
 			{
 				var rectSrc1 = new Rectangle(0, 0, 324, 500);
 				var ptsDest1 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest1, rectSrc1, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest1, rectSrc1, GraphicsUnit.Pixel);
 
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				// Last skew step on the left: the left edge is at x 40 and raised 20 px, so the
 				// width is 284.
 				var ptsDestH = new Point[] { new Point(40, -20), new Point(324, 0), new Point(40, 480) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 			}
 
 			// Frames 14 to 19 hold both pages flat before the next turn.
@@ -133,18 +137,18 @@ namespace Vcs_shoot01
 			{
 				var rectSrc1 = new Rectangle(0, 0, 324, 500);
 				var ptsDest1 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest1, rectSrc1, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest1, rectSrc1, GraphicsUnit.Pixel);
 
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 20)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 
 				// From here each ten-frame cycle repeats frames 10 to 19 with the next pair of
@@ -152,7 +156,7 @@ namespace Vcs_shoot01
 				pictureBox01.Image = Image.FromFile("images/lr5.png");
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 
 				// pictureBox1 reloads the file that lay flat underneath in the last cycle, so that
@@ -160,65 +164,65 @@ namespace Vcs_shoot01
 				pictureBox1.Image = Image.FromFile("images/lr3.png");
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(0, 0), new Point(284, -20), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 21)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(0, 0), new Point(174, -40), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox1.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 22)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 
 				pictureBox02.Image = Image.FromFile("images/lr4.png");
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(150, -40), new Point(324, 0), new Point(150, 460) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox02.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 23)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(40, -20), new Point(324, 0), new Point(40, 480) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 			if (!((Cnt < 24 || Cnt > 29)))
 			{
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 30)
@@ -228,74 +232,74 @@ namespace Vcs_shoot01
 				pictureBox2.Image = Image.FromFile("images/lr4.png");
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				pictureBox01.Image = Image.FromFile("images/lr7.png");
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				pictureBox1.Image = Image.FromFile("images/lr5.png");
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(0, 0), new Point(284, -20), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 31)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(0, 0), new Point(174, -40), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox1.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 32)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				pictureBox02.Image = Image.FromFile("images/lr6.png");
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(150, -40), new Point(324, 0), new Point(150, 460) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 33)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(40, -20), new Point(324, 0), new Point(40, 480) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 			if (!((Cnt < 34 || Cnt > 39)))
 			{
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 
@@ -304,74 +308,74 @@ namespace Vcs_shoot01
 				pictureBox2.Image = Image.FromFile("images/lr6.png");
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				pictureBox01.Image = Image.FromFile("images/lr9.png");
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				pictureBox1.Image = Image.FromFile("images/lr7.png");
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(0, 0), new Point(284, -20), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 41)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(0, 0), new Point(174, -40), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox1.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 42)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				pictureBox02.Image = Image.FromFile("images/lr8.png");
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(150, -40), new Point(324, 0), new Point(150, 460) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 43)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(40, -20), new Point(324, 0), new Point(40, 480) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 			if (!((Cnt < 44 || Cnt > 49)))
 			{
 				var rectSrc2 = new Rectangle(0, 0, 324, 500);
 				var ptsDest2 = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox01.Image, ptsDest2, rectSrc2, GraphicsUnit.Pixel);
 
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 			// In the last turn nothing is drawn beneath lr9, so the right half shows only the base
@@ -381,53 +385,53 @@ namespace Vcs_shoot01
 				pictureBox2.Image = Image.FromFile("images/lr8.png");
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				pictureBox1.Image = Image.FromFile("images/lr9.png");
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(0, 0), new Point(284, -20), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 51)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(0, 0), new Point(174, -40), new Point(0, 500) };
-				Graphics.FromImage(bmpOff1).DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
+				gOff1.DrawImage(pictureBox1.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 52)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				pictureBox02.Image = Image.FromFile("images/lr10.png");
 				var rectSrc3 = new Rectangle(0, 0, 324, 500);
 				var ptsDest3 = new Point[] { new Point(150, -40), new Point(324, 0), new Point(150, 460) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox02.Image, ptsDest3, rectSrc3, GraphicsUnit.Pixel);
 			}
 
 			if (Cnt == 53)
 			{
 				var rectSrcH = new Rectangle(0, 0, 324, 500);
 				var ptsDestH = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox2.Image, ptsDestH, rectSrcH, GraphicsUnit.Pixel);
 
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(40, -20), new Point(324, 0), new Point(40, 480) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 			if (!((Cnt < 54 || Cnt > 59)))
 			{
 				var rectSrcV = new Rectangle(0, 0, 324, 500);
 				var ptsDestV = new Point[] { new Point(0, 0), new Point(324, 0), new Point(0, 500) };
-				Graphics.FromImage(bmpOffH).DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
+				gOffH.DrawImage(pictureBox02.Image, ptsDestV, rectSrcV, GraphicsUnit.Pixel);
 			}
 
 
@@ -442,11 +446,16 @@ namespace Vcs_shoot01
 			}
 
 
+			gOff1.Dispose();
+			gOffH.Dispose();
+
 			// 画像を切り替える
 			picOnScreenM.Image = bmpOff1;
 			// picOnScreenH sits at x 0 and picOnScreenM at x 324, so bmpOffH is the left page and
 			// bmpOff1 the right.
 			picOnScreenH.Image = bmpOffH;
+			bmpOn1.Dispose();
+			bmpOnH.Dispose();
 		}
 
 
