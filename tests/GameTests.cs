@@ -392,6 +392,8 @@ namespace Tests
 			});
 			Assert.Equal("MessageBoxForm", shown);
 			Assert.True(game.IsDisposed);
+			// The refused copy stops at the message: it never builds its screen.
+			Assert.Null(Get(game, "bmp"));
 		}
 	}
 }

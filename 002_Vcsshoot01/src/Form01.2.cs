@@ -21,6 +21,7 @@ namespace Vcs_shoot01
 			{
 				MessageBox.Show("すでにアプリケーションLAYER RAYは、起動しています。");
 				base.Close();
+				return;
 			}
 			// Image.FromFile throws if a file is missing or unreadable. The paths are relative to
 			// the current working directory, so the images folder must sit next to the place the
