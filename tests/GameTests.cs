@@ -266,7 +266,7 @@ namespace Tests
 				((int[])Get(game, "TekiZero1_Px"))[0] = 100;
 				game.PutTekiRayArm0Set1();
 				Assert.Equal(485, Field(game, "m_TekiRaySet1_arm0_Px"));
-				for (int count = 1; count <= 3; count++)
+				for (int count = 0; count <= 2; count++)
 				{
 					game.SetTekiRayArm0_1_1();
 					Assert.True(Active(ray, count));
@@ -280,6 +280,55 @@ namespace Tests
 				game.SetTekiRayArm0_1_1();
 				Assert.Equal(0, Field(game, "m_TekiRaySet1_arm0_Active"));
 				Assert.Equal(0, Field(game, "m_TekiRay1_1_arm0_Cnt"));
+			});
+		}
+
+		[Theory]
+		[InlineData("SetTekiRayArm0_1_6", "tekiray1_arm0_6", "Active")]
+		[InlineData("SetTekiRayArm2_1_1", "tekiray1_arm2_1", "Active")]
+		[InlineData("SetTekiRayArm2_1_2", "tekiray1_arm2_2", "Active")]
+		[InlineData("SetMyShot1g", "myjikishot1g", "Active")]
+		[InlineData("SetEnemy3_1", null, "m_Enemy3_1_Active")]
+		[InlineData("SetTekiZeroDan1_36_1", "tekizerodan1_36_1", "Active")]
+		[InlineData("SetTekiZeroDan1_36_2", "tekizerodan1_36_2", "Active")]
+		public void TheFirstCallOfACyclePlacesSlotZero(string setter, string pool, string active)
+		{
+			WithGame(game =>
+			{
+				Call(game, setter);
+				Assert.Equal(1, ((int[])Get(pool == null ? game : Get(game, pool), active))[0]);
+			});
+		}
+
+		[Fact]
+		public void ARingSpreadsItsThirtySixBulletsEvenly()
+		{
+			WithGame(game =>
+			{
+				for (int call = 0; call < 36; call++)
+				{
+					game.SetTekiZeroDan1_36_1();
+				}
+				var headings = new HashSet<string>();
+				foreach (double heading in (double[])Get(Get(game, "tekizerodan1_36_1"), "DR"))
+				{
+					headings.Add(Math.Round(Math.Cos(heading), 6) + " " + Math.Round(Math.Sin(heading), 6));
+				}
+				Assert.Equal(36, headings.Count);
+			});
+		}
+
+		[Fact]
+		public void ATurningBulletInSlotZeroKeepsFlying()
+		{
+			WithGame(game =>
+			{
+				object bullets = Get(game, "tekidan1_1");
+				Call(bullets, "Put", 0, 300, 100, 50, 0, 50, 0);
+				Call(bullets, "Move", 1);
+				Call(bullets, "Move", 1);
+				Assert.True(Active(bullets, 0));
+				Assert.Equal(292, ((int[])Get(bullets, "Px"))[0]);
 			});
 		}
 

@@ -10,14 +10,13 @@ namespace Vcs_shoot01
     {
 
         /// <summary>
-        /// The counter is incremented before it is tested. After the reset at 36 the next call sees
-        /// 1, so one cycle is 36 calls: counts 1 to 35 each fire one slot, and the call that
-        /// reaches 36 only resets.
+        /// The counter is incremented after it is tested. After the reset at 36 the next call sees
+        /// 0, so one cycle is 36 calls: counts 0 to 35 each fire one slot, and the call that
+        /// reaches 36 also resets.
         /// </summary>
         public void SetTekiZeroDan2_36_1()
         {
             //１回の移動で、弾を出す
-            m_TekiZeroDan2_36_1_Cnt++;
 
             // The count is used directly as the slot index. The slot number and the count must
             // stay equal, or a slot would be reused before its bullet finishes.
@@ -57,6 +56,7 @@ namespace Vcs_shoot01
             if (m_TekiZeroDan2_36_1_Cnt == 33) tekizerodan2_36_1.Put360(33, tekizero2.Px, tekizero2.Py, 300, 50, 240, -90, 1);
             if (m_TekiZeroDan2_36_1_Cnt == 34) tekizerodan2_36_1.Put360(34, tekizero2.Px, tekizero2.Py, 300, 50, 240, -90, 1);
             if (m_TekiZeroDan2_36_1_Cnt == 35) tekizerodan2_36_1.Put360(35, tekizero2.Px, tekizero2.Py, 300, 50, 240, -90, 1);
+            m_TekiZeroDan2_36_1_Cnt++;
             // The test uses >= rather than ==, so a count pushed past 36 from elsewhere still
             // wraps back to 0 instead of climbing.
             if (m_TekiZeroDan2_36_1_Cnt >= 36)
@@ -93,7 +93,6 @@ namespace Vcs_shoot01
         public void SetTekiZeroDan2_36_2()
         {
             //１回の移動で、弾を出す
-            m_TekiZeroDan2_36_2_Cnt++;
 
             // This ring matches the one in SetTekiZeroDan2_36_1 except that the last two arguments
             // have their signs swapped, 90 and -1 instead of -90 and 1. The position, the slot
@@ -134,8 +133,9 @@ namespace Vcs_shoot01
             if (m_TekiZeroDan2_36_2_Cnt == 33) tekizerodan2_36_2.Put360(33, tekizero2.Px, tekizero2.Py, 300, 50, 240, 90, -1);
             if (m_TekiZeroDan2_36_2_Cnt == 34) tekizerodan2_36_2.Put360(34, tekizero2.Px, tekizero2.Py, 300, 50, 240, 90, -1);
             if (m_TekiZeroDan2_36_2_Cnt == 35) tekizerodan2_36_2.Put360(35, tekizero2.Px, tekizero2.Py, 300, 50, 240, 90, -1);
+            m_TekiZeroDan2_36_2_Cnt++;
             // The reset rule is the same as in the first ring. The call that reaches 36 fires
-            // nothing and sets the count to 0.
+            // slot 35 and sets the count to 0.
             if (m_TekiZeroDan2_36_2_Cnt >= 36)
             {
                 m_TekiZeroDan2_36_2_Cnt = 0;

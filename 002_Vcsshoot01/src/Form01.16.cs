@@ -5,7 +5,6 @@ namespace Vcs_shoot01
 
         public void SetTekiRayArm0_1_1()
         {
-            this.m_TekiRay1_1_arm0_Cnt = this.m_TekiRay1_1_arm0_Cnt + 1;
             if (this.m_TekiRay1_1_arm0_Cnt == 0) this.tekiray1_arm0_1.Put_a1(0, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
             if (this.m_TekiRay1_1_arm0_Cnt == 1) this.tekiray1_arm0_1.Put_a1(1, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
             if (this.m_TekiRay1_1_arm0_Cnt == 2) this.tekiray1_arm0_1.Put_a1(2, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
@@ -36,6 +35,7 @@ namespace Vcs_shoot01
             if (this.m_TekiRay1_1_arm0_Cnt == 27) this.tekiray1_arm0_1.Put_a1(27, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
             if (this.m_TekiRay1_1_arm0_Cnt == 28) this.tekiray1_arm0_1.Put_a1(28, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
             if (this.m_TekiRay1_1_arm0_Cnt == 29) this.tekiray1_arm0_1.Put_a1(29, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            this.m_TekiRay1_1_arm0_Cnt = this.m_TekiRay1_1_arm0_Cnt + 1;
             if (this.m_TekiRay1_1_arm0_Cnt >= 120)
             {
                 this.m_TekiRaySet1_arm0_Active = 0;
@@ -44,10 +44,8 @@ namespace Vcs_shoot01
         }
         public void SetTekiRayArm0_1_6()
         {
-            this.m_TekiRay1_6_arm0_Cnt = this.m_TekiRay1_6_arm0_Cnt + 1;
-            // The counter is raised before it is tested, so segment 0 is placed only if the
-            // counter was -1 on entry. On later ticks, counters 1 to 29 each place the segment
-            // with the same index, one per call.
+            // The counter is raised only after it is tested, so counters 0 to 29 each place the
+            // segment with the same index, one per call, segment 0 on the first call of a cycle.
             if (this.m_TekiRay1_6_arm0_Cnt == 0) this.tekiray1_arm0_6.Put_a1(0, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
             if (this.m_TekiRay1_6_arm0_Cnt == 1) this.tekiray1_arm0_6.Put_a1(1, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
             if (this.m_TekiRay1_6_arm0_Cnt == 2) this.tekiray1_arm0_6.Put_a1(2, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
@@ -78,6 +76,7 @@ namespace Vcs_shoot01
             if (this.m_TekiRay1_6_arm0_Cnt == 27) this.tekiray1_arm0_6.Put_a1(27, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
             if (this.m_TekiRay1_6_arm0_Cnt == 28) this.tekiray1_arm0_6.Put_a1(28, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
             if (this.m_TekiRay1_6_arm0_Cnt == 29) this.tekiray1_arm0_6.Put_a1(29, this.m_TekiRaySet1_arm0_Px, this.m_TekiRaySet1_arm0_Py, 8);
+            this.m_TekiRay1_6_arm0_Cnt = this.m_TekiRay1_6_arm0_Cnt + 1;
             // The ray stays in its cycle for 120 ticks in all. After segment 29 is placed, ticks
             // 30 to 119 place nothing. At 120 the set is cleared so the arm can be armed again.
             if (this.m_TekiRay1_6_arm0_Cnt >= 120)
@@ -115,9 +114,8 @@ namespace Vcs_shoot01
         /// </summary>
         public void SetTekiRayArm2_1_1()
         {
-            this.m_TekiRay1_1_arm2_Cnt = this.m_TekiRay1_1_arm2_Cnt + 1;
-            // Because of the increment above, index 0 is placed only if the counter was -1 on
-            // entry.
+            // The counter is raised only after these tests, so index 0 is placed on the first call
+            // of a cycle.
             if (this.m_TekiRay1_1_arm2_Cnt == 0) this.tekiray1_arm2_1.Put_a1(0, this.m_TekiRaySet1_arm2_Px, this.m_TekiRaySet1_arm2_Py, -8);
             if (this.m_TekiRay1_1_arm2_Cnt == 1) this.tekiray1_arm2_1.Put_a1(1, this.m_TekiRaySet1_arm2_Px, this.m_TekiRaySet1_arm2_Py, -8);
             if (this.m_TekiRay1_1_arm2_Cnt == 2) this.tekiray1_arm2_1.Put_a1(2, this.m_TekiRaySet1_arm2_Px, this.m_TekiRaySet1_arm2_Py, -8);
@@ -148,6 +146,7 @@ namespace Vcs_shoot01
             if (this.m_TekiRay1_1_arm2_Cnt == 27) this.tekiray1_arm2_1.Put_a1(27, this.m_TekiRaySet1_arm2_Px, this.m_TekiRaySet1_arm2_Py, -8);
             if (this.m_TekiRay1_1_arm2_Cnt == 28) this.tekiray1_arm2_1.Put_a1(28, this.m_TekiRaySet1_arm2_Px, this.m_TekiRaySet1_arm2_Py, -8);
             if (this.m_TekiRay1_1_arm2_Cnt == 29) this.tekiray1_arm2_1.Put_a1(29, this.m_TekiRaySet1_arm2_Px, this.m_TekiRaySet1_arm2_Py, -8);
+            this.m_TekiRay1_1_arm2_Cnt = this.m_TekiRay1_1_arm2_Cnt + 1;
             // Either arm-2 counter reaching 120 clears the shared Active flag. That lets
             // PutTekiRayArm2Set1 move the origin while the other counter may still be mid-cycle.
             if (this.m_TekiRay1_1_arm2_Cnt >= 120)
@@ -158,7 +157,6 @@ namespace Vcs_shoot01
         }
         public void SetTekiRayArm2_1_2()
         {
-            this.m_TekiRay1_2_arm2_Cnt = this.m_TekiRay1_2_arm2_Cnt + 1;
             if (this.m_TekiRay1_2_arm2_Cnt == 0) this.tekiray1_arm2_2.Put_a1(0, this.m_TekiRaySet1_arm2_Px, this.m_TekiRaySet1_arm2_Py, 8);
             if (this.m_TekiRay1_2_arm2_Cnt == 1) this.tekiray1_arm2_2.Put_a1(1, this.m_TekiRaySet1_arm2_Px, this.m_TekiRaySet1_arm2_Py, 8);
             if (this.m_TekiRay1_2_arm2_Cnt == 2) this.tekiray1_arm2_2.Put_a1(2, this.m_TekiRaySet1_arm2_Px, this.m_TekiRaySet1_arm2_Py, 8);
@@ -189,6 +187,7 @@ namespace Vcs_shoot01
             if (this.m_TekiRay1_2_arm2_Cnt == 27) this.tekiray1_arm2_2.Put_a1(27, this.m_TekiRaySet1_arm2_Px, this.m_TekiRaySet1_arm2_Py, 8);
             if (this.m_TekiRay1_2_arm2_Cnt == 28) this.tekiray1_arm2_2.Put_a1(28, this.m_TekiRaySet1_arm2_Px, this.m_TekiRaySet1_arm2_Py, 8);
             if (this.m_TekiRay1_2_arm2_Cnt == 29) this.tekiray1_arm2_2.Put_a1(29, this.m_TekiRaySet1_arm2_Px, this.m_TekiRaySet1_arm2_Py, 8);
+            this.m_TekiRay1_2_arm2_Cnt = this.m_TekiRay1_2_arm2_Cnt + 1;
             // This clears the same flag as SetTekiRayArm2_1_1. The two counters only stay in step
             // if both methods are called on the same ticks.
             if (this.m_TekiRay1_2_arm2_Cnt >= 120)
@@ -357,10 +356,8 @@ namespace Vcs_shoot01
         }
         public void SetEnemy3_1()
         {
-            this.m_Enemy3_1_Cnt = this.m_Enemy3_1_Cnt + 1;
-            // Spawns come 10 ticks apart. Because the counter is raised before these tests, slot 0
-            // spawns only if the counter was -1 on entry, and slots 1 to 7 spawn on ticks 10 to
-            // 70.
+            // Spawns come 10 ticks apart. The counter is raised after these tests, so slot 0
+            // spawns on the first tick of a wave, and slots 1 to 7 spawn at counts 10 to 70.
             if (this.m_Enemy3_1_Cnt == 0) this.PutEnemy3_1(0);
             if (this.m_Enemy3_1_Cnt == 10) this.PutEnemy3_1(1);
             if (this.m_Enemy3_1_Cnt == 20) this.PutEnemy3_1(2);
@@ -369,6 +366,7 @@ namespace Vcs_shoot01
             if (this.m_Enemy3_1_Cnt == 50) this.PutEnemy3_1(5);
             if (this.m_Enemy3_1_Cnt == 60) this.PutEnemy3_1(6);
             if (this.m_Enemy3_1_Cnt == 70) this.PutEnemy3_1(7);
+            this.m_Enemy3_1_Cnt = this.m_Enemy3_1_Cnt + 1;
             // After 200 ticks the wave is cleared so PutEnemy3_1_Set1 can re-arm it. Enemies still
             // flying keep their slots and are not reset.
             if (this.m_Enemy3_1_Cnt >= 200)

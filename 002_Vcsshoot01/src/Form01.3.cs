@@ -228,9 +228,8 @@ namespace Vcs_shoot01
         // 地面物弾
         public void SetMyShot1g()
         {
-			// The counter is raised before the tests, as in the other two methods. Its even values
-			// from 2 to 58 pick the slot, and the slot is half the count.
-			m_MyShot1g_Cnt++;
+			// Unlike the other two methods, the counter is raised after the tests. Its even values
+			// from 0 to 58 pick the slot, and the slot is half the count.
             // 自機弾で数
 			if (m_MyShot1g_Cnt==0){
                 // Every ground shot starts 12 units to the right of and 12 units below the ship's
@@ -469,7 +468,7 @@ namespace Vcs_shoot01
                 myjikishot5g.Put(28, myjiki1.Px + 12, myjiki1.Py + 12);
                 myjikishot6g.Put(28, myjiki1.Px + 12, myjiki1.Py + 12);
             }
-			// The last ground shot of a cycle is slot 29 at count 58. Each group gets at most 29
+			// The last ground shot of a cycle is slot 29 at count 58. Each group gets at most 30
 			// placements per 320-call cycle.
 			if (m_MyShot1g_Cnt==58){		
                 myjikishot1g.Put(29, myjiki1.Px + 12, myjiki1.Py + 12);
@@ -479,9 +478,10 @@ namespace Vcs_shoot01
                 myjikishot5g.Put(29, myjiki1.Px + 12, myjiki1.Py + 12);
                 myjikishot6g.Put(29, myjiki1.Px + 12, myjiki1.Py + 12);
             }
+			m_MyShot1g_Cnt++;
 			
 			// The reset point here is 320, while the last shot is placed at 58. Each cycle places
-			// slots 1 to 29 over calls 2 to 58. Calls 59 to 320 place nothing, and the counter
+			// slots 0 to 29 over calls 1 to 59. Calls 60 to 320 place nothing, and the counter
 			// resets on the 320th call.
 			if (m_MyShot1g_Cnt>=320){
 				m_MyShot1g_Cnt = 0;

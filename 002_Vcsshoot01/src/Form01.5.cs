@@ -4,12 +4,10 @@ namespace Vcs_shoot01{
 	public partial class Form01 : System.Windows.Forms.Form{
 		/// <summary>
 		/// Advances one tick of the first wave and places shots from myjikiray1 at the shared
-		/// origin with a step of -8. The counter goes up before any test, so the first call after a
-		/// reset tests 1 and places index 1. The branch for 0 is reached only if the counter enters
-		/// this method at -1.
+		/// origin with a step of -8. The counter goes up after the tests, so the first call after a
+		/// reset tests 0 and places index 0.
 		/// </summary>
 		public void SetMyRay1_1(){
-			m_MyRay1_1_Cnt++;
 			if (m_MyRay1_1_Cnt == 0) myjikiray1.Put(0,m_MyRaySet1_Px,m_MyRaySet1_Py,-8);
 			if (m_MyRay1_1_Cnt == 1) myjikiray1.Put(1,m_MyRaySet1_Px,m_MyRaySet1_Py,-8);
 			if (m_MyRay1_1_Cnt == 2) myjikiray1.Put(2,m_MyRaySet1_Px,m_MyRaySet1_Py,-8);
@@ -40,7 +38,8 @@ namespace Vcs_shoot01{
 			if (m_MyRay1_1_Cnt == 27) myjikiray1.Put(27,m_MyRaySet1_Px,m_MyRaySet1_Py,-8);
 			if (m_MyRay1_1_Cnt == 28) myjikiray1.Put(28,m_MyRaySet1_Px,m_MyRaySet1_Py,-8);
 			if (m_MyRay1_1_Cnt == 29) myjikiray1.Put(29,m_MyRaySet1_Px,m_MyRaySet1_Py,-8);
-			// The wave places shots on ticks 1 to 29, then runs 70 idle ticks before it ends at
+			m_MyRay1_1_Cnt++;
+			// The wave places shots on ticks 1 to 30, then runs 70 idle ticks before it ends at
 			// 100. Lowering this limit shortens the pause, and setting it below 30 cuts off the
 			// later shots.
 			if (m_MyRay1_1_Cnt >= 100){
@@ -51,7 +50,7 @@ namespace Vcs_shoot01{
 				// Of the five waves, only this one increments m_mylazerp1, so it counts one per
 				// completed first wave and not once per shot.
 				m_mylazerp1++;
-				// The counter resets to 0, so the next volley starts again by placing index 1 on
+				// The counter resets to 0, so the next volley starts again by placing index 0 on
 				// its first tick.
 				m_MyRay1_1_Cnt=0;
 			}
@@ -62,7 +61,6 @@ namespace Vcs_shoot01{
 		/// starts from the origin as it is on that tick.
 		/// </summary>
 		public void SetMyRay1_2(){
-			m_MyRay1_2_Cnt++;
 			if (m_MyRay1_2_Cnt == 0) myjikiray2.Put(0,m_MyRaySet1_Px,m_MyRaySet1_Py,8);
 			if (m_MyRay1_2_Cnt == 1) myjikiray2.Put(1,m_MyRaySet1_Px,m_MyRaySet1_Py,8);
 			if (m_MyRay1_2_Cnt == 2) myjikiray2.Put(2,m_MyRaySet1_Px,m_MyRaySet1_Py,8);
@@ -93,6 +91,7 @@ namespace Vcs_shoot01{
 			if (m_MyRay1_2_Cnt == 27) myjikiray2.Put(27,m_MyRaySet1_Px,m_MyRaySet1_Py,8);
 			if (m_MyRay1_2_Cnt == 28) myjikiray2.Put(28,m_MyRaySet1_Px,m_MyRaySet1_Py,8);
 			if (m_MyRay1_2_Cnt == 29) myjikiray2.Put(29,m_MyRaySet1_Px,m_MyRaySet1_Py,8);
+			m_MyRay1_2_Cnt++;
 			// Uses the same limit as the first wave, so both end on the same tick. This one leaves
 			// m_mylazerp1 unchanged.
 			if (m_MyRay1_2_Cnt >= 100){

@@ -343,9 +343,8 @@ namespace Vcs_shoot01
         /// </summary>
         public void SetMyMissile1_1()
         {
-            // Because the increment comes first, the branch for 0 is reached only if the counter
-            // was -1 before this call. After the reset to 0 below, the first call places slot 1.
-            m_MyMissile1_1_Cnt = (m_MyMissile1_1_Cnt + 1);
+            // The increment comes after the tests, so after the reset to 0 below, the first call
+            // places slot 0.
             if (m_MyMissile1_1_Cnt == 0)
             {
                 mymissile1_1.Put(0, m_MyMissileSet1_Px, m_MyMissileSet1_Py, -8);
@@ -466,6 +465,7 @@ namespace Vcs_shoot01
             {
                 mymissile1_1.Put(29, m_MyMissileSet1_Px, m_MyMissileSet1_Py, -8);
             }
+            m_MyMissile1_1_Cnt = (m_MyMissile1_1_Cnt + 1);
 
             // The cycle lasts 240 ticks. Each completed cycle adds one to the laser tally
             // m_mylazerp1.
@@ -490,15 +490,13 @@ namespace Vcs_shoot01
 
         /// <summary>
         /// Steps the second missile stream with a step of +8 from the same origin as the first
-        /// stream. Its timing mirrors the first stream: slots 1 to 29 at ticks 1 to 29 and a reset
+        /// stream. Its timing mirrors the first stream: slots 0 to 29 at ticks 1 to 30 and a reset
         /// at 240.
         /// </summary>
         public void SetMyMissile1_2()
         {
 
-            // As in the first stream, slot 0 needs the counter to be -1 on entry. A counter
-            // starting at 0 begins at slot 1.
-            m_MyMissile1_2_Cnt = m_MyMissile1_2_Cnt + 1;
+            // As in the first stream, a counter starting at 0 begins at slot 0.
             if (m_MyMissile1_2_Cnt == 0)
             {
                 mymissile1_2.Put(0, m_MyMissileSet1_Px, m_MyMissileSet1_Py, 8);
@@ -619,6 +617,7 @@ namespace Vcs_shoot01
             {
                 mymissile1_2.Put(29, m_MyMissileSet1_Px, m_MyMissileSet1_Py, 8);
             }
+            m_MyMissile1_2_Cnt = m_MyMissile1_2_Cnt + 1;
 
             // Clears the shared active flag and adds to the shared tally, so the effects of the
             // two streams add together when both finish.
@@ -649,14 +648,12 @@ namespace Vcs_shoot01
         }
 
         /// <summary>
-        /// Steps the enemy ray volley. It places slots 1 to 29 at ticks 1 to 29, each with a step
+        /// Steps the enemy ray volley. It places slots 0 to 29 at ticks 1 to 30, each with a step
         /// of -8 from the latched origin.
         /// </summary>
         public void SetTekiRay1_1()
         {
-            // The increment comes before the checks, so the branch for 0 runs only if the counter
-            // was -1 on entry.
-            m_TekiRay1_1_Cnt = (m_TekiRay1_1_Cnt + 1);
+            // The increment comes after the checks, so the first call of a cycle places slot 0.
             if (m_TekiRay1_1_Cnt == 0)
             {
                 tekiray1_1.Put(0, m_TekiRaySet1_Px, m_TekiRaySet1_Py, -8);
@@ -777,6 +774,7 @@ namespace Vcs_shoot01
             {
                 tekiray1_1.Put(29, m_TekiRaySet1_Px, m_TekiRaySet1_Py, -8);
             }
+            m_TekiRay1_1_Cnt = (m_TekiRay1_1_Cnt + 1);
 
             // The enemy cycle is 120 ticks, half the length of a missile cycle, so teki1 can
             // re-arm twice as often as the player's missiles. Clearing the flag lets the next

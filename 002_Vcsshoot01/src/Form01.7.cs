@@ -8,10 +8,9 @@ namespace Vcs_shoot01
         // メソッド
         public void SetTekiRay1_2()
         {
-            // The counter is incremented before the checks, so the first call after a reset places
-            // shot 1. Shots 1 to 29 then go out one per call, each from the same stored launch
+            // The counter is incremented after the checks, so the first call after a reset places
+            // shot 0. Shots 0 to 29 then go out one per call, each from the same stored launch
             // point at speed 8.
-            m_TekiRay1_2_Cnt++;
             if (m_TekiRay1_2_Cnt == 0) tekiray1_2.Put(0, m_TekiRaySet1_Px, m_TekiRaySet1_Py, 8);
             if (m_TekiRay1_2_Cnt == 1) tekiray1_2.Put(1, m_TekiRaySet1_Px, m_TekiRaySet1_Py, 8);
             if (m_TekiRay1_2_Cnt == 2) tekiray1_2.Put(2, m_TekiRaySet1_Px, m_TekiRaySet1_Py, 8);
@@ -42,12 +41,13 @@ namespace Vcs_shoot01
             if (m_TekiRay1_2_Cnt == 27) tekiray1_2.Put(27, m_TekiRaySet1_Px, m_TekiRaySet1_Py, 8);
             if (m_TekiRay1_2_Cnt == 28) tekiray1_2.Put(28, m_TekiRaySet1_Px, m_TekiRaySet1_Py, 8);
             if (m_TekiRay1_2_Cnt == 29) tekiray1_2.Put(29, m_TekiRaySet1_Px, m_TekiRaySet1_Py, 8);
+            m_TekiRay1_2_Cnt++;
 
             //すべて飛び終わったら
             if (m_TekiRay1_2_Cnt >=120)
             {
                 // Clearing the active flag here lets a new ray set be armed. The counter restarts
-                // at 0, so the next run begins again with shot 1.
+                // at 0, so the next run begins again with shot 0.
                 m_TekiRaySet1_Active = 0;
                 m_TekiRay1_2_Cnt = 0;
             }
@@ -109,13 +109,11 @@ namespace Vcs_shoot01
 
 
         /// <summary>
-        /// Each call advances the pattern by one step. Bullets 1 to 35 are placed on calls 1 to 35,
+        /// Each call advances the pattern by one step. Bullets 0 to 35 are placed on calls 1 to 36,
         /// all from the same launch point with the same values 50, 0, 50, 0.
         /// </summary>
         public void SetTekiDan1_1()
         {
-            m_TekiDan1_1_Cnt++;
-
             if (m_TekiDan1_1_Cnt == 0) tekidan1_1.Put(0, m_TekiDanSet1_1_Px, m_TekiDanSet1_1_Py, 50, 0, 50, 0);
             if (m_TekiDan1_1_Cnt == 1) tekidan1_1.Put(1, m_TekiDanSet1_1_Px, m_TekiDanSet1_1_Py, 50, 0, 50, 0);
             if (m_TekiDan1_1_Cnt == 2) tekidan1_1.Put(2, m_TekiDanSet1_1_Px, m_TekiDanSet1_1_Py, 50, 0, 50, 0);
@@ -155,6 +153,7 @@ namespace Vcs_shoot01
             if (m_TekiDan1_1_Cnt == 33) tekidan1_1.Put(33, m_TekiDanSet1_1_Px, m_TekiDanSet1_1_Py, 50, 0, 50, 0);
             if (m_TekiDan1_1_Cnt == 34) tekidan1_1.Put(34, m_TekiDanSet1_1_Px, m_TekiDanSet1_1_Py, 50, 0, 50, 0);
             if (m_TekiDan1_1_Cnt == 35) tekidan1_1.Put(35, m_TekiDanSet1_1_Px, m_TekiDanSet1_1_Py, 50, 0, 50, 0);
+            m_TekiDan1_1_Cnt++;
 
 
 
@@ -206,8 +205,6 @@ namespace Vcs_shoot01
         /// </summary>
         public void SetTekiDan1_2()
         {
-            m_TekiDan1_2_Cnt++;
-
             if (m_TekiDan1_2_Cnt == 0) tekidan1_2.Put(0, m_TekiDanSet1_2_Px, m_TekiDanSet1_2_Py, 50, 0, 50, 0);
             if (m_TekiDan1_2_Cnt == 1) tekidan1_2.Put(1, m_TekiDanSet1_2_Px, m_TekiDanSet1_2_Py, 50, 0, 50, 0);
             if (m_TekiDan1_2_Cnt == 2) tekidan1_2.Put(2, m_TekiDanSet1_2_Px, m_TekiDanSet1_2_Py, 50, 0, 50, 0);
@@ -247,6 +244,7 @@ namespace Vcs_shoot01
             if (m_TekiDan1_2_Cnt == 33) tekidan1_2.Put(33, m_TekiDanSet1_2_Px, m_TekiDanSet1_2_Py, 50, 0, 50, 0);
             if (m_TekiDan1_2_Cnt == 34) tekidan1_2.Put(34, m_TekiDanSet1_2_Px, m_TekiDanSet1_2_Py, 50, 0, 50, 0);
             if (m_TekiDan1_2_Cnt == 35) tekidan1_2.Put(35, m_TekiDanSet1_2_Px, m_TekiDanSet1_2_Py, 50, 0, 50, 0);
+            m_TekiDan1_2_Cnt++;
 
 
 

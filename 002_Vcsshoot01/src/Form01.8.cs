@@ -349,12 +349,11 @@ namespace Vcs_shoot01 {
         }
         /// <summary>
         /// The ring releases one bullet per call, and the count is used directly as the bullet
-        /// index. Because the increment comes before the tests, indices 1 to 35 are fired on calls
-        /// 1 to 35.
+        /// index. Because the increment comes after the tests, indices 0 to 35 are fired on calls
+        /// 1 to 36.
         /// </summary>
         public void SetTekiZeroDan1_36_1() {
-            m_TekiZeroDan1_36_1_Cnt++;
-            if (m_TekiZeroDan1_36_1_Cnt == 0) tekizerodan1_36_1.Put360(0, tekizero1.Px, tekizero2.Py, 300, 50, 240, -90, 1);
+            if (m_TekiZeroDan1_36_1_Cnt == 0) tekizerodan1_36_1.Put360(0, tekizero1.Px, tekizero1.Py, 300, 50, 240, -90, 1);
             // Every ring bullet takes the same arguments except its index. Any spread around the
             // circle therefore has to come from how Put360 uses that index.
             if (m_TekiZeroDan1_36_1_Cnt == 1) tekizerodan1_36_1.Put360(1, tekizero1.Px, tekizero1.Py, 300, 50, 240, -90, 1);
@@ -392,6 +391,7 @@ namespace Vcs_shoot01 {
             if (m_TekiZeroDan1_36_1_Cnt == 33) tekizerodan1_36_1.Put360(33, tekizero1.Px, tekizero1.Py, 300, 50, 240, -90, 1);
             if (m_TekiZeroDan1_36_1_Cnt == 34) tekizerodan1_36_1.Put360(34, tekizero1.Px, tekizero1.Py, 300, 50, 240, -90, 1);
             if (m_TekiZeroDan1_36_1_Cnt == 35) tekizerodan1_36_1.Put360(35, tekizero1.Px, tekizero1.Py, 300, 50, 240, -90, 1);
+            m_TekiZeroDan1_36_1_Cnt++;
             // Reaching 36 clears the counter, so the ring repeats every 36 calls with no pause
             // between laps.
             if (m_TekiZeroDan1_36_1_Cnt >= 36) {

@@ -19,10 +19,8 @@ namespace Vcs_shoot01
 			// the value passed is the literal in that branch.
 			int	arm_i;
 
-			// The counter is raised before any test, so each test sees the value after this tick's
-			// increment. A counter entering at 0 is tested as 1. Slot 0 is placed only if the
-			// counter enters at -1.
-			m_TekiRay1_2_arm0_Cnt++;
+			// The counter is raised after the tests, so each test sees the value the counter
+			// entered with. A counter entering at 0 places slot 0.
 
 			// The branches are independent ifs, not else-ifs. At most one matches, because the
 			// counter holds a single value. Each slot is placed once per volley, since the counter
@@ -119,6 +117,7 @@ namespace Vcs_shoot01
 			if( m_TekiRay1_2_arm0_Cnt== 29 )
 				 tekiray1_arm0_2.Put_a1(arm_i= 29,
 					 m_TekiRaySet1_arm0_Px , m_TekiRaySet1_arm0_Py ,  8 );
+			m_TekiRay1_2_arm0_Cnt++;
 
 			// The test uses >= rather than == so that a counter set above 120 from elsewhere still
 			// ends the volley instead of running on without limit. Example: entering at 119 gives
@@ -142,10 +141,8 @@ namespace Vcs_shoot01
 		{
 			int	arm_i;
 
-			// The increment comes before the tests here too, so slot 0 is placed only when the
-			// counter enters at -1.
-			m_TekiRay1_3_arm0_Cnt++;
-
+			// The increment comes after the tests here too, so slot 0 is placed when the counter
+			// enters at 0.
 			if( m_TekiRay1_3_arm0_Cnt==  0 )
 				 tekiray1_arm0_3.Put_a1(arm_i=  0,
 					 m_TekiRaySet1_arm0_Px , m_TekiRaySet1_arm0_Py ,  8 );
@@ -236,6 +233,7 @@ namespace Vcs_shoot01
 			if( m_TekiRay1_3_arm0_Cnt== 29 )
 				 tekiray1_arm0_3.Put_a1(arm_i= 29,
 					 m_TekiRaySet1_arm0_Px , m_TekiRaySet1_arm0_Py ,  8 );
+			m_TekiRay1_3_arm0_Cnt++;
 
 			// Ends the volley after 120 calls. Counts 30 to 119 place no ray and serve as the
 			// pause.
@@ -243,8 +241,7 @@ namespace Vcs_shoot01
 			{
 				// Clearing the shared flag here also idles the launcher for the other three sets.
 				m_TekiRaySet1_arm0_Active = 0;
-				// The reset makes the next volley start from slot 1 again, or from slot 0 if the
-				// counter is set to -1 before the next call.
+				// The reset makes the next volley start from slot 0 again.
 				m_TekiRay1_3_arm0_Cnt = 0;
 			}
 		}
@@ -257,10 +254,8 @@ namespace Vcs_shoot01
 		{
 			int	arm_i;
 
-			// The counter is raised first, so it is the post-increment value that decides which
-			// slot is placed.
-			m_TekiRay1_4_arm0_Cnt++;
-
+			// The counter is raised last, so it is the value on entry that decides which slot is
+			// placed.
 			if( m_TekiRay1_4_arm0_Cnt==  0 )
 				 tekiray1_arm0_4.Put_a1(arm_i=  0,
 					 m_TekiRaySet1_arm0_Px , m_TekiRaySet1_arm0_Py ,  8 );
@@ -351,6 +346,7 @@ namespace Vcs_shoot01
 			if( m_TekiRay1_4_arm0_Cnt== 29 )
 				 tekiray1_arm0_4.Put_a1(arm_i= 29,
 					 m_TekiRaySet1_arm0_Px , m_TekiRaySet1_arm0_Py ,  8 );
+			m_TekiRay1_4_arm0_Cnt++;
 
 			// Using >= keeps the end condition true even when the counter has been pushed past
 			// 120.
@@ -371,9 +367,7 @@ namespace Vcs_shoot01
 		{
 			int	arm_i;
 
-			// The increment precedes the slot tests, as in the other three methods.
-			m_TekiRay1_5_arm0_Cnt++;
-
+			// The increment follows the slot tests, as in the other three methods.
 			if( m_TekiRay1_5_arm0_Cnt==  0 )
 				 tekiray1_arm0_5.Put_a1(arm_i=  0,
 					 m_TekiRaySet1_arm0_Px , m_TekiRaySet1_arm0_Py ,  8 );
@@ -464,6 +458,7 @@ namespace Vcs_shoot01
 			if( m_TekiRay1_5_arm0_Cnt== 29 )
 				 tekiray1_arm0_5.Put_a1(arm_i= 29,
 					 m_TekiRaySet1_arm0_Px , m_TekiRaySet1_arm0_Py ,  8 );
+			m_TekiRay1_5_arm0_Cnt++;
 
 			// Once the counter reaches 120, this set stops and the launcher goes idle.
 			if( m_TekiRay1_5_arm0_Cnt>=120 )

@@ -94,16 +94,14 @@ namespace Vcs_shoot01
                     // leaves the heading as it is.
                     if (Fugo == 1)
 	                {
-                        // The turn per frame is PI/(5*i), so low-index slots curve hardest. For
-                        // slot 0 the divisor is zero and double division gives infinity; the later
-                        // Cos and Sin of that are NaN, and casting NaN to int is unspecified in
-                        // C#.
-                        DR[i] = DR[i] + (Math.PI / (i * 5));
+                        // The turn per frame is PI/(5*(i+1)), so low-index slots curve hardest;
+                        // slot 0, the first bullet of a set, turns PI/5.
+                        DR[i] = DR[i] + (Math.PI / ((i + 1) * 5));
 	                }
 
                     if (Fugo == -1)
 	                {
-                        DR[i] = DR[i] - (Math.PI / (i * 5));
+                        DR[i] = DR[i] - (Math.PI / ((i + 1) * 5));
 	                }
                   
                 }
@@ -124,8 +122,8 @@ namespace Vcs_shoot01
         }
 
         /// <summary>
-        /// Circular spread: slot Kazu's heading is Kazu*0.1795... radians, which is 2*PI/35, so
-        /// slots 0..35 cover one full turn. Fugo picks the direction of the sweep; any other value
+        /// Circular spread: slot Kazu's heading is Kazu*0.1745... radians, which is 2*PI/36, so
+        /// slots 0..35 share one full turn evenly. Fugo picks the direction of the sweep; any other value
         /// keeps the old heading.
         /// </summary>
         public void Put360(int    Kazu,        
@@ -148,12 +146,12 @@ namespace Vcs_shoot01
 
                 if (Fugo == 1)
                 {
-                    DR[Kazu] = (0.17951958020513104 * Kazu);
+                    DR[Kazu] = (0.17453292519943295 * Kazu);
                 }
 
                 if (Fugo == -1)
                 {
-                    DR[Kazu] = -(0.17951958020513104 * Kazu);
+                    DR[Kazu] = -(0.17453292519943295 * Kazu);
                 }
              
                 

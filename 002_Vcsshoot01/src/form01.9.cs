@@ -13,14 +13,13 @@ namespace Vcs_shoot01
 
         public void SetTekiZeroDan1_36_2()
         {
-            // The counter is bumped before any check, so each call fires at most one slot and the
-            // slot number equals the new count.
-            m_TekiZeroDan1_36_2_Cnt = m_TekiZeroDan1_36_2_Cnt + 1;
+            // The counter is bumped after the checks, so each call fires at most one slot and the
+            // slot number equals the count it entered with.
 
-            // This slot fires only when the counter enters the call at -1. After a reset to 0, the
-            // next call raises it to 1, so a normal cycle fires slots 1 to 35.
+            // After a reset to 0, the next call fires this slot, so a normal cycle fires slots 0
+            // to 35.
             if (m_TekiZeroDan1_36_2_Cnt == 0)
-                tekizerodan1_36_2.Put360(0, tekizero1.Px, tekizero2.Py, 300, 50, 240, 90, -1);//セット
+                tekizerodan1_36_2.Put360(0, tekizero1.Px, tekizero1.Py, 300, 50, 240, 90, -1);//セット
 
             // Each branch passes its own slot index, so no slot is refired within a cycle. Only
             // the source position changes from shot to shot.
@@ -128,9 +127,10 @@ namespace Vcs_shoot01
 
             if (m_TekiZeroDan1_36_2_Cnt == 35)
                 tekizerodan1_36_2.Put360(35, tekizero1.Px, tekizero1.Py, 300, 50, 240, 90, -1);
+            m_TekiZeroDan1_36_2_Cnt = m_TekiZeroDan1_36_2_Cnt + 1;
 
-            // The call that raises the counter to 36 fires no slot and sets it back to 0. One
-            // cycle therefore lasts 36 calls: 35 firing calls and one idle call.
+            // The call that raises the counter to 36 fires slot 35 and sets it back to 0. One
+            // cycle therefore lasts 36 calls, each firing one slot.
             if (m_TekiZeroDan1_36_2_Cnt >= 36)
             {
                 m_TekiZeroDan1_36_2_Cnt = 0;
