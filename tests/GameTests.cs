@@ -227,6 +227,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ARayFreedPastTheRightEdgeHitsNothingThere()
+		{
+			WithGame(game =>
+			{
+				object ray = Get(game, "myjikiray1");
+				Call(ray, "Put", 0, 670, 100, 0);
+				Call(ray, "Move", 0, 1080, 30, 0, 1);
+				Assert.False((bool)Call(ray, "Hit", 640, 0, 60, 100, 0, 60));
+			});
+		}
+
+		[Fact]
 		public void AnArmBossBulletOverTheShipSetsItExploding()
 		{
 			WithGame(game =>

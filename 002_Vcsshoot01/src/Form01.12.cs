@@ -382,15 +382,14 @@ namespace Vcs_shoot01
 										}
 										// On frame 10 the image is drawn first and then the
 										// segment is cleared on the same call. It is marked
-										// inactive and not exploding, and it is parked at (-500,
+										// inactive and destroyed, and it is parked at (-500,
 										// 2550). The timer Mt is left as it is.
 										if (TekiArm1_Ebakuha1_Cnt[bn, k] >= 10) {
 											TekiArm1_Ebakuha1_Cnt[bn, k] = 0;
 											TekiArm1_Active[bn, k] = 0;
-											TekiArm1_BonBon[bn, k] = 0;
-											// With BonBon back at 0, the segment is processed as
-											// live from the next call. Its next reset range places
-											// it back at TekiZero1.
+											// BonBon 2 skips the segment from the next call on,
+											// until the boss's next reset sets it back to 0.
+											TekiArm1_BonBon[bn, k] = 2;
 											TekiArm1_Px[bn, k] = -500;
 											TekiArm1_Py[bn, k] = 2550;
 							 			}

@@ -412,13 +412,13 @@ namespace Vcs_shoot01 {
 						g.DrawImage(m_Ebakuha1.Image,TekiArm2_Px[bn,n]+140+80,TekiArm2_Py[bn,n]+40+80);
 					}
 					// The reset happens in the same call that draws frame 10, so the last frame is
-					// shown once. The segment is then made inactive, cleared of its blast state
-					// and moved off-screen to (-500, 2550). The blast does not repeat until BonBon
-					// is set to 1 again.
+					// shown once. The segment is then made inactive, marked destroyed with BonBon
+					// 2 and moved off-screen to (-500, 2550). It is neither drawn nor moved again
+					// until the boss's next reset sets BonBon back to 0.
 					if(TekiArm2_Ebakuha1_Cnt[bn,n]>=10){
 						TekiArm2_Ebakuha1_Cnt[bn,n]=0;
 						TekiArm2_Active[bn,n]=0;
-						TekiArm2_BonBon[bn,n]=0;
+						TekiArm2_BonBon[bn,n]=2;
 						TekiArm2_Px[bn,n]=-500;
 						TekiArm2_Py[bn,n]=(1500+1050);
 					}

@@ -74,13 +74,15 @@ namespace Vcs_shoot01
                 }
 
                 // Kesu 1 frees rays only past the right edge; Kesu 2 also frees rays leaving above
-                // -20 or below 360; any other value frees none. Freed rays are not parked, so they
-                // keep their last position.
+                // -20 or below 360; any other value frees none. Freed rays are parked where Init
+                // parks them, so they can no longer hit anything on the field.
                 if (Kesu == 1)
                 {
                     if (Px[T] >= 660)
                     {
                         Active[T] = 0;
+                        Px[T] = (-500);
+                        Py[T] = 2550;
                     }
                 }
 
@@ -89,6 +91,8 @@ namespace Vcs_shoot01
                     if (Px[T] >= 660 || Py[T] <= -20 || Py[T] >= 360)
                     {
                         Active[T] = 0;
+                        Px[T] = (-500);
+                        Py[T] = 2550;
                     }
                 }
             }
