@@ -375,6 +375,35 @@ namespace Tests
 			});
 		}
 
+		[Theory]
+		[InlineData("DisplayTekiArm1", "TekiArm1_")]
+		[InlineData("DisplayTekiArm2", "TekiArm2_")]
+		public void ADestroyedArmSegmentStaysRemovedAfterItsBlast(string display, string arm)
+		{
+			WithGame(game =>
+			{
+				Image image = ((PictureBox)Get(game, "m_MyJiki1")).Image;
+				((int[,])Get(game, arm + "BonBon"))[0, 3] = 1;
+				for (int frame = 0; frame < 12; frame++)
+				{
+					Call(game, display, Get(game, "g"), image, image, 0, 1);
+				}
+				Assert.Equal(0, ((int[,])Get(game, arm + "Mt"))[0, 3]);
+			});
+		}
+
+		[Fact]
+		public void ABossOptionClearedOffScreenStillWaitsAtItsStart()
+		{
+			WithGame(game =>
+			{
+				object option = Get(game, "tekioption1_1");
+				Call(option, "Init");
+				Call(option, "Move", 1, 30, -1, 2);
+				Assert.Equal(1, Field(option, "Active"));
+			});
+		}
+
 		[Fact]
 		public void ViewKeysTurnTheScreenAndRemapTheArrows()
 		{
@@ -386,10 +415,11 @@ namespace Tests
 				Assert.Equal(new Size(640, 360), game.Size);
 				Key(game, "OnKeyDown", Keys.Up);
 				int y = Field(ship, "Py");
-				Tick(game, 2);
+				Tick(game);
 				Key(game, "OnKeyUp", Keys.Up);
-				Assert.Equal(y + 16, Field(ship, "Py"));
-				// The frame is turned about its centre: the ship shows in the opposite corner.
+				Assert.Equal(y + 8, Field(ship, "Py"));
+				// The first frame after the key is turned about its centre: the ship shows in the
+				// opposite corner.
 				var frame = (Bitmap)((PictureBox)game.Controls["m_OnScreen"]).Image;
 				Assert.True(ShipPixels(frame, 590 - Field(ship, "Px"), 310 - Field(ship, "Py")) > 500);
 				Assert.True(ShipPixels(frame, Field(ship, "Px"), Field(ship, "Py")) < 100);

@@ -16,6 +16,54 @@ namespace Vcs_shoot01
             int cx=-10, cy=-10;
             // Random supplies the per-pass scatter of the ship's fragment streams drawn below.
             Random r = new Random();
+            // ScreenTY selects the view. 0 rotates by 360 and 1 by 180, both about (320, 180), the
+            // centre of the 640x360 frame. 3 rotates by 270 after a translation, and 2 applies no
+            // transform. The transform is set before anything is drawn, so it turns this frame.
+            if(ScreenTY==2)
+            {
+                m_OnScreen.Size = new Size(this.Width, this.Height);
+                // The frame bitmap is handed to the on-screen control, which is resized to match
+                // the form and repaints once this frame is drawn.
+                m_OnScreen.Image = bmp;
+            }
+            if (ScreenTY == 0)
+            {
+                Matrix my = new Matrix();
+                // 回転の中心を指定してオブジェクトを回転させる
+                my.RotateAt(360, new PointF(320, 180));
+                // Matrixを設定する
+                g.Transform = my;
+                my.Dispose();
+
+                m_OnScreen.Size = new Size(this.Width, this.Height);
+                m_OnScreen.Image = bmp;
+            }
+            if (ScreenTY == 1)
+            {
+                Matrix my = new Matrix();
+                // 回転の中心を指定してオブジェクトを回転させる
+                my.RotateAt(180, new PointF(320, 180));
+                // Matrixを設定する
+                g.Transform = my;
+                my.Dispose();
+
+                m_OnScreen.Size = new Size(this.Width, this.Height);
+                m_OnScreen.Image = bmp;
+            }
+
+            if (ScreenTY == 3)
+            {
+                Matrix my = new Matrix();
+                // 回転の中心を指定してオブジェクトを回転させる
+                my.Translate(140, 140);
+                my.RotateAt(270, new PointF(180, 320));
+                // Matrixを設定する
+                g.Transform = my;
+                my.Dispose();
+
+                m_OnScreen.Size = new Size(this.Width, this.Height);
+                m_OnScreen.Image = bmp;
+            }
             // Each stage has its own background and time window. The gaps between windows, such as
             // 1700–1900, show only the title images.
             if(m_GameTime1>=50 && m_GameTime1<=1700){
@@ -176,7 +224,7 @@ namespace Vcs_shoot01
                 }
             }
             //自機2
-            if(m_GameTime1>=3600 && m_GameTime1<=5400){
+            if(m_GameTime1>3600 && m_GameTime1<=5400){
                 myjiki1_option1.Draw(g, m_MyJiki1_op1.Image, myjiki1.Px, myjiki1.Py, 1);
                 myjiki1_option2.Draw(g, m_MyJiki1_op1.Image, myjiki1.Px, myjiki1.Py, 1);
                 myjiki1_option3.Draw(g, m_MyJiki1_op1.Image, myjiki1.Px, myjiki1.Py, 1);
@@ -878,51 +926,6 @@ namespace Vcs_shoot01
                 }
             }
             
-            // ScreenTY selects the view. 0 rotates by 360 and 1 by 180, both about (320, 180), the
-            // centre of the 640x360 frame. 3 rotates by 270 after a translation, and 2 applies no
-            // transform.
-            if(ScreenTY==2)
-            {
-                m_OnScreen.Size = new Size(this.Width, this.Height);
-                // The finished bitmap is handed to the on-screen control, which is resized to
-                // match the form.
-                m_OnScreen.Image = bmp;
-            }
-            if (ScreenTY == 0)
-            {
-                Matrix my = new Matrix();
-                // 回転の中心を指定してオブジェクトを回転させる
-                my.RotateAt(360, new PointF(320, 180));
-                // Matrixを設定する
-                g.Transform = my;
-
-                m_OnScreen.Size = new Size(this.Width, this.Height);
-                m_OnScreen.Image = bmp;
-            }
-            if (ScreenTY == 1)
-            {
-                Matrix my = new Matrix();
-                // 回転の中心を指定してオブジェクトを回転させる
-                my.RotateAt(180, new PointF(320, 180));
-                // Matrixを設定する
-                g.Transform = my;
-
-                m_OnScreen.Size = new Size(this.Width, this.Height);
-                m_OnScreen.Image = bmp;
-            }
-
-            if (ScreenTY == 3)
-            {
-                Matrix my = new Matrix();
-                // 回転の中心を指定してオブジェクトを回転させる
-                my.Translate(140, 140);
-                my.RotateAt(270, new PointF(180, 320));
-                // Matrixを設定する
-                g.Transform = my;
-
-                m_OnScreen.Size = new Size(this.Width, this.Height);
-                m_OnScreen.Image = bmp;
-            }
         }
     }
 }

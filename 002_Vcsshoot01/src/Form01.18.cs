@@ -820,17 +820,17 @@ namespace Vcs_shoot01
                 TekiArm2_Px[1, t1] = TekiArm2_Px[1, t1]-18;
             }
         }
-        // This window reuses the 4900..5200 spread bounds. Those bounds lie outside 6500..7300, so
-        // the 360-degree patterns stay silent during this run.
+        // This is the second boss's third run. As in the runs before, its spread window starts 400
+        // ticks in and ends 100 before the run: 6900..7200.
         if(m_GameTime1>=6500 && m_GameTime1<= 7300)
         {
             tekizero2.Move();
             SetTekiZeroDan2_12();
-            if(m_GameTime1>=4900 && m_GameTime1<=5200)
+            if(m_GameTime1>=6900 && m_GameTime1<=7200)
             {
                 SetTekiZeroDan2_36_1();
             }
-            if(m_GameTime1>=4900 && m_GameTime1<=5200)
+            if(m_GameTime1>=6900 && m_GameTime1<=7200)
             {
                 SetTekiZeroDan2_36_2();
             }

@@ -313,7 +313,7 @@ namespace Vcs_shoot01
 			if (m_MyShot123o_Cnt == (0)) {
 				myjikishot1o.Put( 0,(myjiki1_option1.Px + 12),(myjiki1_option1.Py + 12) );
 				myjikishot2o.Put( 0,(myjiki1_option2.Px + 12),(myjiki1_option2.Py + 12) );
-				myjikishot3o.Put( 0,(myjiki1_option2.Px + 12),(myjiki1_option3.Py + 12) );
+				myjikishot3o.Put( 0,(myjiki1_option3.Px + 12),(myjiki1_option3.Py + 12) );
 			}
 			if (m_MyShot123o_Cnt == (2)) {
 				myjikishot1o.Put( 1,(myjiki1_option1.Px + 12),(myjiki1_option1.Py + 12) );

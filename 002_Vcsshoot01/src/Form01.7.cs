@@ -275,9 +275,9 @@ namespace Vcs_shoot01
         public void HitTekiDan12()
         {
             if (tekiray1_1.Hit(myjiki1.Px, 0, 50, myjiki1.Py, 0, 50)) myjiki1.BonBon = 1;
-            if (tekiray1_1.Hit(myjiki1.Px, 0, 50, myjiki1.Py, 0, 50)) myjiki1.BonBon = 1;
+            if (tekidan1_1.Hit(myjiki1.Px, 0, 50, myjiki1.Py, 0, 50)) myjiki1.BonBon = 1;
             if (tekiray1_2.Hit(myjiki1.Px, 0, 50, myjiki1.Py, 0, 50)) myjiki1.BonBon = 1;
-            if (tekiray1_2.Hit(myjiki1.Px, 0, 50, myjiki1.Py, 0, 50)) myjiki1.BonBon = 1;
+            if (tekidan1_2.Hit(myjiki1.Px, 0, 50, myjiki1.Py, 0, 50)) myjiki1.BonBon = 1;
 
         }
 

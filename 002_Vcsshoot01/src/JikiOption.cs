@@ -33,15 +33,15 @@ namespace Vcs_shoot01
             if (Fugo == 1)
             {
                 DR = DR + (Math.PI / 180) * 6;
-                // Wraps the angle to keep it in 0..2PI; the wrap skips exactly 2PI only when it is
-                // hit, keeping 60 frames per turn.
-                if (DR >= (2 * Math.PI)) DR = 0;
+                // Wraps the angle to keep it in 0..2PI; the wrap keeps any overshoot, so every
+                // turn takes 60 frames.
+                if (DR >= (2 * Math.PI)) DR = DR - (2 * Math.PI);
             }
 
             if (Fugo == -1)
             {
                 DR = DR - (Math.PI / 180) * 6;
-                if (DR <= 0) DR = (2 * Math.PI);
+                if (DR <= 0) DR = DR + (2 * Math.PI);
             }
 
         }

@@ -70,7 +70,7 @@ namespace Vcs_shoot01
             for (int T = 0; T <= 29; T++)
             {
                 if (((Px[T] + 30) >= (Tx + Txs1)) && (Px[T] <= (Tx + Txs2))
-                    && ((Py[T] + 10) >= (Ty + Tys1)) && ((Py[T] + 30) <= (Ty + Tys2)))
+                    && ((Py[T] + 30) >= (Ty + Tys1)) && ((Py[T] + 10) <= (Ty + Tys2)))
                 {
                     return true;
                 }

@@ -145,10 +145,10 @@ namespace Vcs_shoot01
                 }
                 if (Kesu == 2)	// 画面外
                 {
-                    // The lower and upper bounds equal the start positions for Hsp 2 and Hsp 1, so
-                    // Kesu 2 would clear the unit during its wait. The wait leaves the start point
-                    // only when Mt ticks past 100.
-                    if (Px <= -300 || Py <= -240 || Py >= 360)
+                    // The start positions for Hsp 1 and Hsp 2 lie on the upper and lower bounds, so
+                    // only a unit beyond them is cleared, and the wait at the start point, until Mt
+                    // ticks past 100, is kept.
+                    if (Px <= -300 || Py < -240 || Py > 360)
                     {
                         Active = 0;
                         // 次元の海の座標に置いてフェードイン出現
