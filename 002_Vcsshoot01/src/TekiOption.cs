@@ -145,9 +145,9 @@ namespace Vcs_shoot01
                 }
                 if (Kesu == 2)	// 画面外
                 {
-                    // The start positions for Hsp 1 and Hsp 2 lie on the upper and lower bounds, so
-                    // only a unit beyond them is cleared, and the wait at the start point, until Mt
-                    // ticks past 100, is kept.
+                    // The start positions for Hsp 1 and Hsp 2 lie exactly on the upper and lower
+                    // bounds, so only a unit past them is cleared; the wait at the start point, until
+                    // Mt ticks past 100, is kept.
                     if (Px <= -300 || Py < -240 || Py > 360)
                     {
                         Active = 0;
